@@ -1,0 +1,57 @@
+using System;
+using System.Windows.Forms;
+
+namespace KanuControl_40
+{
+    static class Program
+    {
+        /// <summary>
+        /// Der Haupteinstiegspunkt für die Anwendung.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            // die Startup-Form festlegen... wir haben uns für die Startmenüform entschieden, weil hier alle Funktionalitäten der Software gebündelt sind:
+		    Application.Run(new frmStartMenue());
+        }
+    }
+
+    public static class StringFunktionen
+    {
+        //Für den InMemoryModus benötigen wir eine Funktion, die den Pfad und den Dateinamen aus dem Parameter Datasource des Connection-Strings extrahiert
+        public static string extract_DB_Name(string inputDBstring)
+        {
+            string ret_val = string.Empty;
+            int iposit, istart;
+
+            	// Ordinal, case-sensitive match: other input, lowercase included, is returned
+            	// unchanged. Null input throws.
+            	if (inputDBstring.StartsWith("Data Source", StringComparison.Ordinal))
+            	{
+             		// Fixed offset: 13 characters are skipped regardless of spacing, and a shorter
+             		// string throws.
+             		istart =  13;
+             		
+            		// Only the first semicolon ends the path. One before position 13 gives a
+            		// negative length and throws.
+            		iposit = inputDBstring.IndexOf(";");
+            		if (iposit>0)
+            		{
+            			ret_val = inputDBstring.Substring(istart,iposit-istart);	
+            		}
+            		else
+            		{
+            			ret_val = inputDBstring.Substring(istart);
+            		}
+            	}
+            	else
+            	{
+            		ret_val = inputDBstring;	
+            	}
+            return ret_val;
+        }
+    }   //end of StringFunktionen:
+}

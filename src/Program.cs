@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace KanuControl_40
+{
+    static class Program
+    {
+        /// <summary>
+        /// Der Haupteinstiegspunkt für die Anwendung.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // Must run before the first window is created, otherwise it throws
+            // InvalidOperationException.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmStartMenue());
+        }
+    }
+}
