@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace KanuControl_40
 {
         public static class Datumsfunktionen

@@ -3,22 +3,6 @@ using System.Windows.Forms;
 
 namespace KanuControl_40
 {
-    static class Program
-    {
-        /// <summary>
-        /// Der Haupteinstiegspunkt für die Anwendung.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-
-            // die Startup-Form festlegen... wir haben uns für die Startmenüform entschieden, weil hier alle Funktionalitäten der Software gebündelt sind:
-		    Application.Run(new frmStartMenue());
-        }
-    }
-
     public static class StringFunktionen
     {
         //Für den InMemoryModus benötigen wir eine Funktion, die den Pfad und den Dateinamen aus dem Parameter Datasource des Connection-Strings extrahiert

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 
-using KanuControl;
 
 namespace KanuControl_40 {
     public partial class frmStartMenue : Form {            

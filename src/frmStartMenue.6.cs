@@ -1,6 +1,7 @@
 namespace KanuControl_40
 {
     using System;
+    using System.Data.SqlServerCe;
     using System.Diagnostics;
     using System.Windows.Forms;
     public partial class frmStartMenue : Form
@@ -59,6 +60,25 @@ namespace KanuControl_40
             // ShowDialog blocks until the configuration dialog closes, so the refresh picks up
             // whatever was saved there.
             this.refreshForm();
+        }
+
+        /// <summary>
+        /// Sets or changes the password of the open database: SQL Server Compact writes it into
+        /// the file while compacting in place, and the program goes on with the new one.
+        /// </summary>
+        private void passwortSetzenändernToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmPassword frmPW = new frmPassword();
+            frmPW.DB_Name = lblDatenbank.Text;
+            if (frmPW.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            string DB_NameMitPfad = GlobalVars.DB.Connection.DataSource;
+            SqlCeEngine engine = new SqlCeEngine(GlobalVars.connString);
+            engine.Compact("Data Source = ; Password = " + GlobalVars.Password);
+            GlobalVars.connString = "Data Source = " + DB_NameMitPfad + "; Password = " + GlobalVars.Password;
+            GlobalVars.DB = new KanuControlDB(GlobalVars.connString);
         }
 
         private void erläuterungZumErhebungsbogenToolStripMenuItem_Click(object sender, EventArgs e)
