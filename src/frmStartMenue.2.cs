@@ -187,16 +187,16 @@ namespace KanuControl_40
                 pageCnt++;
                 TeilN_Feld = TN_KVNRW(VeranstStart, tnCnt, pageCnt, TeilN_Feld, pdfFormFields, p);
                 tnCnt = tnCnt + 1;
-                // tnCnt is the running number written into lfdNr and pageCnt is the row index in
-                // the form's field names. Both restart when a new file begins, and the threshold
-                // "number" grows by 20 at each split.
+                // tnCnt is the running number written into lfdNr and runs on across files, as in
+                // the AJR list. pageCnt is the row index in the form's field names and restarts
+                // when a new file begins, and the threshold "number" grows by 20 at each split.
                 if (tnCnt > number)
                 {
                     flattenFormAndClose(PDFFilePath, pdfStamper);
 
                     pageCnt = 0;
                     DateiNr = DateiNr + 1;
-                    number = number + 20; tnCnt = 1;
+                    number = number + 20;
                     PDFFilePath = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(DateiNr) + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     pdfStamper = new PdfStamper(new PdfReader(TemplatePath), new FileStream(PDFFilePath, FileMode.Create));
                     pdfFormFields = pdfStamper.AcroFields;

@@ -256,6 +256,7 @@ namespace KanuControl_40
                 // existing file in the XML.
                 DateiKopieren(this.KC_Data + @"\KanuControlDB.sdf", DatenbankVerzeichnis + @"KanuControlDB.sdf");
                 xmlKanuControlUpdateDataBase(kcXML, DatenbankVerzeichnis + @"KanuControlDB.sdf");
+                GlobalVars.connString = "Data Source = " + DatenbankVerzeichnis + @"KanuControlDB.sdf";
             }
             else
             {
@@ -346,9 +347,8 @@ namespace KanuControl_40
                 DB_IstVersion = ver;//letzter
             }
 
-            // DB_IstVersion is read once and never reassigned, so only the branch matching the
-            // stored version runs here. A 1.0.0 database runs two steps and stops at 1.1.0 on this
-            // call.
+            // DB_IstVersion takes the version each step reaches, so the steps follow each other and
+            // an older database is raised to the newest version in one call.
             if (DB_IstVersion == "1.0.0")
             {
                 try
@@ -357,6 +357,7 @@ namespace KanuControl_40
                     // decides the version next time, so 1.0.1 must be inserted before 1.1.0.
                     DB_UpdateNach_1_0_1();
                     DB_UpdateNach_1_1_0();
+                    DB_IstVersion = "1.1.0";
                 }
                 catch (Exception ex)
                 {
@@ -371,6 +372,7 @@ namespace KanuControl_40
                 try
                 {
                     DB_UpdateNach_1_1_0();
+                    DB_IstVersion = "1.1.0";
                 }
                 catch (Exception ex)
                 {
@@ -384,6 +386,7 @@ namespace KanuControl_40
                 try
                 {
                     DB_UpdateNach_1_2_0();
+                    DB_IstVersion = "1.2.0";
                 }
                 catch (Exception ex)
                 {
@@ -397,6 +400,7 @@ namespace KanuControl_40
                 try
                 {
                     DB_UpdateNach_1_3_0();
+                    DB_IstVersion = "1.3.0";
                 }
                 catch (Exception ex)
                 {

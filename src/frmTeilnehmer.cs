@@ -156,6 +156,70 @@ namespace KanuControl_40
         }
 
         /// <summary>
+        /// Ermittle die Teilnehmer der Veranstaltung.
+        /// </summary>
+        private void loadDataForListBoxTeilnehmer()
+        {
+            //Ausgabe in der Listbox Teilnehmer
+            lbxTeilnehmer.Items.Clear();
+            // Refilling the club combo box clears its selection, so the filtered branch below
+            // restores it from SelectedTeilnehmerVerein.
+            cbxVereinsTeilnehmer.Items.Clear();
+            foreach (var element in from v in GlobalVars.DB.Verein select v.Verein_Kurz)
+            {
+                cbxVereinsTeilnehmer.Items.Add(element.Trim());
+            }
+
+            var query = from p in GlobalVars.DB.Person
+                        join t in GlobalVars.DB.Teilnahme on p.Pers_ID equals t.Pers_ID
+                        where t.Ver_ID == GlobalVars.VeranstaltungsID
+                              && p.NameGesamt.StartsWith(txtFilterTeilnehmer.Text)
+                              && p.Pers_Vorname.StartsWith(txtFilterVornameTeilnehmer.Text)
+                        select p;
+
+            if (FilterTeilnehmer)
+            {
+                cbxVereinsTeilnehmer.SelectedIndex =
+                         cbxVereinsTeilnehmer.FindStringExact(SelectedTeilnehmerVerein);
+
+                foreach (var i in from v in GlobalVars.DB.Verein
+                                  where v.Verein_Kurz == SelectedTeilnehmerVerein
+                                  select v.Verein_ID)
+                {
+                    iVerein_ID = i;
+                }
+
+                query = from p in query
+                        join m in GlobalVars.DB.Mitglied on p.Pers_ID equals m.Pers_ID
+                        where m.Verein_ID == iVerein_ID
+                        select p;
+            }
+
+            var qTeilnehmer = query.Select(p => p.NameGesamt);
+            lblAnzTN.Text = Convert.ToString(qTeilnehmer.Count());
+            foreach (var element in qTeilnehmer)
+            {
+                lbxTeilnehmer.Items.Add(element);
+            }
+        }
+
+        /// <summary>
+        /// Teilnehmer der Veranstaltung mit Name und Geburtsdatum in der Tabelle.
+        /// </summary>
+        private void loadDataForGridView()
+        {
+            dgvTeilnehmer.DataSource = from p in GlobalVars.DB.Person
+                                       join t in GlobalVars.DB.Teilnahme on p.Pers_ID equals t.Pers_ID
+                                       where t.Ver_ID == GlobalVars.VeranstaltungsID
+                                       orderby p.NameGesamt
+                                       select new { p.Pers_ID, p.NameGesamt, p.Pers_GebDat };
+            // Column 0 keeps the ID hidden, as in the other grids.
+            dgvTeilnehmer.Columns["Pers_ID"].Visible = false;
+            dgvTeilnehmer.Columns["NameGesamt"].HeaderText = "Name";
+            dgvTeilnehmer.Columns["Pers_GebDat"].HeaderText = "Geburtsdatum";
+        }
+
+        /// <summary>
         /// Frontend nach InputEingabe aktualisieren
         /// </summary>
         private void refreshForm()

@@ -614,7 +614,7 @@ namespace KanuControl_40
             cbxVAktiv.Enabled = false;
 
             rbtFreizeitmassnahme.Checked = true ;
-            rbtFM_ohneÜbernachtung.Checked = true;
+            rbtFM_ohneÜbernachtung.Checked = false;
             rbtGrossveranstaltung.Checked = false;
             rbBildung.Checked = false;
             rbtJugenderholung.Checked = false;
@@ -705,6 +705,7 @@ namespace KanuControl_40
         /// </summary>
         private void btnLöschen_Click(object sender, EventArgs e)
         {
+            mode = "Löschen";
             var query = GlobalVars.DB.Teilnahme
                 .Where(t => t.Ver_ID == SelectedVeranstaltungsID)
                 .Select(t => t);
@@ -1031,7 +1032,7 @@ namespace KanuControl_40
                    if (veranstaltung.Leiter_ID != GlobalVars.VeranstaltungsLeiter_ID)
                    {
                       Teilnahme t = GlobalVars.DB.Teilnahme.Single(
-                        xt => xt.Pers_ID == veranstaltung.Leiter_ID && xt.Ver_ID == GlobalVars.VeranstaltungsID);
+                        xt => xt.Pers_ID == veranstaltung.Leiter_ID && xt.Ver_ID == veranstaltung.Ver_ID);
              
                       GlobalVars.DB.Teilnahme.DeleteOnSubmit(t);
                       MessageBox.Show("Der bisherige Leiter wird aus der Veranstaltung als Teilnehmer gelöscht!");
@@ -1040,13 +1041,13 @@ namespace KanuControl_40
                       OrgVeranstaltungsleiterID = istPer;
 
                       Teilnahme row = GlobalVars.DB.Teilnahme.SingleOrDefault(xt => xt.Pers_ID == OrgVeranstaltungsleiterID
-                                        && xt.Ver_ID == GlobalVars.VeranstaltungsID);
+                                        && xt.Ver_ID == veranstaltung.Ver_ID);
 
 
                         if (row == null)
                         {
                             Teilnahme rownew = new Teilnahme();
-                            rownew.Ver_ID = GlobalVars.VeranstaltungsID;
+                            rownew.Ver_ID = veranstaltung.Ver_ID;
                             rownew.Pers_ID = OrgVeranstaltungsleiterID;
                             rownew.Ver_Funktion = "L";
                             rownew.Beitrag = null;
