@@ -1,0 +1,63 @@
+using System.Data.SqlServerCe;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace KanuControl_40.Tests
+{
+    public class StartTests : Umgebung
+    {
+        [Fact]
+        public void StartZeigtDasMenueAufDerSetupDatenbank()
+        {
+            frmStartMenue menue = StarteMenue();
+
+            Assert.Contains(Datenbank, Feld<Label>(menue, "lblDatenbank").Text);
+            Assert.False(Feld<Button>(menue, "btnVeranstaltung").Enabled);
+            Assert.False(Feld<Button>(menue, "btnTeilnehmer").Enabled);
+            Assert.True(Feld<Button>(menue, "btnMitglieder").Enabled);
+            Assert.True(GlobalVars.TabPersonIstLeer);
+        }
+
+        [Fact]
+        public void DreiFalschePasswoerterBeendenDasProgramm()
+        {
+            new SqlCeEngine(GlobalVars.connString).Compact("Data Source = ; Password = geheim");
+            // Each time: "Password ist falsch", "Datenbank suchen?" yes, the file, its password.
+            Dialoge dialoge = new Dialoge(Dialoge.Passwort("falsch"),
+                Dialoge.Ok, Dialoge.Ja, Dialoge.Datei(Datenbank), Dialoge.Passwort("falsch"),
+                Dialoge.Ok, Dialoge.Ja, Dialoge.Datei(Datenbank), Dialoge.Passwort("auch falsch"),
+                Dialoge.Ok, Dialoge.Ja, Dialoge.Datei(Datenbank), Dialoge.Passwort("noch falsch"));
+            using (dialoge)
+            {
+                new frmStartMenue();
+            }
+
+            Assert.Equal(3, dialoge.Texte.Count(t => t == "Password ist falsch"));
+            Assert.Equal("Datenbank suchen?", dialoge.Texte[2]);
+            Assert.Equal("Zu oft falsches PPassword eingegeben. KC wird beendet.", dialoge.Texte.Last());
+            Assert.Equal(3, GlobalVars.ZaehlerPW_Fehler);
+        }
+
+        [Fact]
+        public void GesetztesPasswortGiltBeimNaechstenStart()
+        {
+            frmStartMenue menue = StarteMenue();
+            using (new Dialoge(Dialoge.Passwort("geheim")))
+            {
+                Klick(menue, "passwortSetzenändernToolStripMenuItem_Click");
+            }
+            Assert.Equal(0, GlobalVars.DB.Person.Count());
+            menue.Dispose();
+
+            Dialoge dialoge = new Dialoge(Dialoge.Passwort("geheim"));
+            using (dialoge)
+            {
+                menue = Zeige(new frmStartMenue());
+            }
+            Assert.Single(dialoge.Texte);
+            Assert.False(menue.IsDisposed);
+            Assert.False(new SqlCeEngine("Data Source = " + Datenbank + "; Password = ").Verify());
+        }
+    }
+}
