@@ -1,5 +1,7 @@
-// Stand-in for SQL Server Compact 3.5's SqlCeCommand: runs on SQLite, translating the two forms
-// of SQL CE SQL that LINQ to SQL sends and SQLite lacks (SELECT TOP (n), @@IDENTITY).
+// Stand-in for SQL Server Compact 3.5's SqlCeCommand: runs on SQLite, translating the forms of
+// SQL CE SQL that LINQ to SQL sends and SQLite lacks (SELECT TOP (n), @@IDENTITY, and the
+// CONVERT(NVarChar(n), ...) of a ToString() on a text column, which SQLite's dynamic typing
+// does not need).
 using System.Data.Common;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -9,6 +11,7 @@ namespace System.Data.SqlServerCe
     public sealed class SqlCeCommand : DbCommand
     {
         private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s*\((\d+)\)(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+        private static readonly Regex ToNVarChar = new Regex(@"CONVERT\(NVarChar\((\d+|MAX)\),", RegexOptions.IgnoreCase);
         private readonly SqliteCommand inner = new SqliteCommand();
         private SqlCeConnection connection;
         private SqlCeTransaction transaction;
@@ -45,7 +48,7 @@ namespace System.Data.SqlServerCe
 
         internal static string Translate(string sql)
         {
-            sql = sql.Replace("CONVERT(Int,@@IDENTITY)", "last_insert_rowid()");
+            sql = ToNVarChar.Replace(sql.Replace("CONVERT(Int,@@IDENTITY)", "last_insert_rowid()"), "(");
             Match top = Top.Match(sql);
             return top.Success ? "SELECT" + top.Groups[2].Value.TrimEnd() + " LIMIT " + top.Groups[1].Value : sql;
         }

@@ -78,7 +78,9 @@ namespace KanuControl_40.Tests
 
         protected static Verein LegeVereinAn(string kurz)
         {
-            Verein verein = new Verein { Verein_Kurz = kurz, Verein_Name = "Kanu-Club " + kurz, Verein_Ort = "Köln", Verein_PLZ = "50667", Verein_Strasse = "Am Rhein 1" };
+            Verein verein = new Verein { Verein_Kurz = kurz, Verein_Name = "Kanu-Club " + kurz, Verein_Ort = "Köln", Verein_PLZ = "50667", Verein_Strasse = "Am Rhein 1",
+                Verein_TelP = "0221 12345", Verein_Bankname = "Stadtsparkasse", Verein_IBAN = "DE02370501980001234567", Verein_BIC = "COLSDE33",
+                Verein_KontoInhaber = "Kanu-Club " + kurz, Verein_KI_Anschrift = "Am Rhein 1, 50667 Köln", Verein_KZ = "VR 1", Verein_KtoNr = "", Verein_BLZ = "" };
             GlobalVars.DB.Verein.InsertOnSubmit(verein);
             GlobalVars.DB.SubmitChanges();
             return verein;
@@ -87,7 +89,8 @@ namespace KanuControl_40.Tests
         protected static Person LegePersonAn(string name, string vorname, DateTime gebDat, string sex, Verein verein, int funktion = 1)
         {
             Person person = new Person { Pers_Name = name, Pers_Vorname = vorname, NameGesamt = name + ", " + vorname, Pers_GebDat = gebDat,
-                Pers_Sex = sex, Pers_Status = 1, Pers_Strasse = "Weg 1", Pers_PLZ = "50667", Pers_Ort = "Köln" };
+                Pers_Sex = sex, Pers_Status = 1, Pers_Strasse = "Weg 1", Pers_PLZ = "50667", Pers_Ort = "Köln", Pers_TelP = "0221 54321",
+                Pers_TelM = "0170 54321", Pers_EMail = vorname.ToLower() + "@example.org", Pers_Bank = "Volksbank", Pers_IBAN = "DE44500105175407324931", Pers_BIC = "GENODEF1" };
             GlobalVars.DB.Person.InsertOnSubmit(person);
             GlobalVars.DB.SubmitChanges();
             GlobalVars.DB.Mitglied.InsertOnSubmit(new Mitglied { Pers_ID = person.Pers_ID, Verein_ID = verein.Verein_ID, Funktion_ID = funktion });

@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace KanuControl_40.Tests
+{
+    public class TeilnehmerTests : Umgebung
+    {
+        private static string[] Liste(frmTeilnehmer frm, string name)
+        {
+            return Feld<ListBox>(frm, name).Items.Cast<string>().ToArray();
+        }
+
+        private static void Markiere(frmTeilnehmer frm, string liste, string eintrag)
+        {
+            ListBox lbx = Feld<ListBox>(frm, liste);
+            lbx.SetSelected(lbx.Items.IndexOf(eintrag), true);
+        }
+
+        [Fact]
+        public void MitgliederWerdenTeilnehmerUndZurueck()
+        {
+            Verein kcw = LegeVereinAn("KCW");
+            Verein ksv = LegeVereinAn("KSV");
+            Veranstaltung v = LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", kcw), kcw, true);
+            LegePersonAn("Berg", "Bea", new DateTime(2012, 5, 1), "w", kcw);
+            LegePersonAn("Cramer", "Carl", new DateTime(2011, 6, 1), "m", ksv);
+
+            frmTeilnehmer frm = Zeige(new frmTeilnehmer());
+            Assert.Equal(new[] { "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
+            // One after the other: Mono's ListBox drops the other selections when an item is removed.
+            Markiere(frm, "lbxMitglieder", "Berg, Bea");
+            Klick(frm, "btnAuswahlTeilnehmer_Click");
+            Markiere(frm, "lbxMitglieder", "Cramer, Carl");
+            Klick(frm, "btnAuswahlTeilnehmer_Click");
+
+            Assert.Empty(Liste(frm, "lbxMitglieder"));
+            Assert.Equal(new[] { "Berg, Bea", "Cramer, Carl", "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
+            Assert.Equal("3", Feld<Label>(frm, "lblAnzTN").Text);
+            DataGridView dgv = Feld<DataGridView>(frm, "dgvTeilnehmer");
+            Assert.Equal(3, dgv.RowCount);
+            Assert.Equal("Berg, Bea", dgv.Rows[0].Cells[1].Value);
+            Assert.Equal(new DateTime(2012, 5, 1), dgv.Rows[0].Cells[2].Value);
+
+            Feld<ComboBox>(frm, "cbxVereinsTeilnehmer").SelectedItem = "KSV";
+            Application.DoEvents();
+            Assert.Equal(new[] { "Cramer, Carl" }, Liste(frm, "lbxTeilnehmer"));
+            Rufe(frm, "rbFilterTeilnehmerAus_Enter", null, EventArgs.Empty);
+            Assert.Equal(3, Liste(frm, "lbxTeilnehmer").Length);
+
+            Markiere(frm, "lbxTeilnehmer", "Cramer, Carl");
+            Klick(frm, "btnLöscheTeilnehmer_Click");
+            Assert.Equal(new[] { "Cramer, Carl" }, Liste(frm, "lbxMitglieder"));
+            Assert.Equal(2, GlobalVars.DB.Teilnahme.Count(t => t.Ver_ID == v.Ver_ID));
+
+            Markiere(frm, "lbxTeilnehmer", "Leiter, Lea");
+            Dialoge dialoge = new Dialoge();
+            using (dialoge) Klick(frm, "btnLöscheTeilnehmer_Click");
+            Assert.Equal(new[] { "Der Leiter der Veranstaltung kann nicht gelöscht werden!" }, dialoge.Texte);
+            Assert.Equal(new[] { "Berg, Bea", "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
+        }
+    }
+}
