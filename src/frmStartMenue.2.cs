@@ -272,7 +272,8 @@ namespace KanuControl_40
 
             // Single() throws unless exactly one Teilnahme row exists for this person and event.
             Teilnahme teiln = (from t in GlobalVars.DB.Teilnahme where ((t.Pers_ID == p.Pers_ID) && (t.Ver_ID == GlobalVars.VeranstaltungsID)) select t).Single();
-            pdfFormFields.SetField(Feld, Convert.ToString (teiln.Ver_Funktion));
+            // An ordinary participant has no function (null); the field then stays empty.
+            pdfFormFields.SetField(Feld, Convert.ToString (teiln.Ver_Funktion ?? string.Empty));
 
             Feld = "AlterRow" + Convert.ToString(iRow);
             pdfFormFields.SetField(Feld, Convert.ToString(Datumsfunktionen.berechneAlter(Convert.ToDateTime(p.Pers_GebDat), myDate)));
@@ -295,7 +296,7 @@ namespace KanuControl_40
             pdfFormFields.SetField(Feld, p.NameGesamt);
             Feld = "Art der Mitarbeit Row" + Convert.ToString(iRow);
             Teilnahme teiln = (from t in GlobalVars.DB.Teilnahme where ((t.Pers_ID == p.Pers_ID) && (t.Ver_ID == GlobalVars.VeranstaltungsID)) select t).Single();
-            pdfFormFields.SetField(Feld, Convert.ToString(teiln.Ver_Funktion));
+            pdfFormFields.SetField(Feld, Convert.ToString(teiln.Ver_Funktion ?? string.Empty));
             Feld = "Alter am 1.1. dieses Jahres Row" + Convert.ToString(iRow);
             pdfFormFields.SetField(Feld, Convert.ToString(Datumsfunktionen.berechneAlter(Convert.ToDateTime(p.Pers_GebDat), myDate)));
             Feld = "Geschlecht Row" + Convert.ToString(iRow);

@@ -1,6 +1,8 @@
 // Stand-in for SQL Server Compact 3.5's SqlCeDataReader over an SQLite reader. LINQ to SQL
 // compiles its row readers against this type; the typed getters convert SQLite's storage
-// classes (64-bit integers, reals, text) to the type the mapping asks for.
+// classes (64-bit integers, reals, text) to the type the mapping asks for. The program's
+// integers are all int, as SQL CE's keys and counts are: SQLite's 64-bit INTEGER is handed on
+// as Int32, also in the schema from which LINQ to SQL buffers a result it reads twice.
 using System.Collections;
 using System.Data.Common;
 using System.Globalization;
@@ -30,16 +32,38 @@ namespace System.Data.SqlServerCe
         public override bool Read() { return inner.Read(); }
         public override bool NextResult() { return inner.NextResult(); }
         public override void Close() { inner.Close(); }
-        public override DataTable GetSchemaTable() { return inner.GetSchemaTable(); }
+        public override DataTable GetSchemaTable()
+        {
+            DataTable schema = inner.GetSchemaTable();
+            foreach (DataRow row in schema.Rows)
+            {
+                if ((Type)row["DataType"] == typeof(long)) row["DataType"] = typeof(int);
+            }
+            return schema;
+        }
         public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
 
         public override string GetName(int ordinal) { return inner.GetName(ordinal); }
         public override int GetOrdinal(string name) { return inner.GetOrdinal(name); }
         public override string GetDataTypeName(int ordinal) { return inner.GetDataTypeName(ordinal); }
-        public override Type GetFieldType(int ordinal) { return inner.GetFieldType(ordinal); }
+        public override Type GetFieldType(int ordinal)
+        {
+            Type type = inner.GetFieldType(ordinal);
+            return type == typeof(long) ? typeof(int) : type;
+        }
         public override bool IsDBNull(int ordinal) { return inner.IsDBNull(ordinal); }
-        public override object GetValue(int ordinal) { return inner.GetValue(ordinal); }
-        public override int GetValues(object[] values) { return inner.GetValues(values); }
+        public override object GetValue(int ordinal)
+        {
+            object value = inner.GetValue(ordinal);
+            return value is long ? Convert.ToInt32(value) : value;
+        }
+
+        public override int GetValues(object[] values)
+        {
+            int count = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < count; i++) values[i] = GetValue(i);
+            return count;
+        }
 
         public override bool GetBoolean(int ordinal) { return Convert.ToBoolean(GetValue(ordinal), Invariant); }
         public override byte GetByte(int ordinal) { return Convert.ToByte(GetValue(ordinal), Invariant); }
