@@ -1,0 +1,109 @@
+using System;
+using System.Data.SqlServerCe;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using iTextSharp.text.pdf;
+using Xunit;
+
+namespace KanuControl_40.Tests
+{
+    /// <summary>
+    /// The slips of the first commit that gave wrong results.
+    /// </summary>
+    public class KorrekturTests : Umgebung
+    {
+        [Fact]
+        public void NeueVeranstaltungIstEineFreizeitmassnahme()
+        {
+            LegeVereinAn("KCW");
+            LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", GlobalVars.DB.Verein.Single(v => v.Verein_Kurz == "KCW"));
+            frmVeranstaltungen frm = Zeige(new frmVeranstaltungen());
+            using (new Dialoge())
+            {
+                Klick(frm, "btnNeu_Click");
+                Feld<TextBox>(frm, "txtVTitel").Text = "Herbstfahrt";
+                Feld<TextBox>(frm, "txtVBeginn").Text = "01.10.2026";
+                Feld<TextBox>(frm, "txtVBeginnUhrZeit").Text = "10:00";
+                Feld<TextBox>(frm, "txtVEnde").Text = "03.10.2026";
+                Feld<TextBox>(frm, "txtVEndeUhrZeit").Text = "16:00";
+                Klick(frm, "btnSpeichern_Click");
+            }
+            Veranstaltung neu = GlobalVars.DB.Veranstaltung.Single();
+            Assert.Equal(3, neu.LJP_Pos_ID);
+            Assert.Equal("KCW", GlobalVars.DB.Verein.Single(v => v.Verein_ID == neu.Verein_ID).Verein_Kurz);
+        }
+
+        [Fact]
+        public void LeiterwechselTrifftDieBearbeiteteVeranstaltung()
+        {
+            Verein verein = LegeVereinAn("KCW");
+            Person lea = LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", verein);
+            Person max = LegePersonAn("Meier", "Max", new DateTime(1981, 1, 1), "m", verein);
+            LegePersonAn("Neu", "Nina", new DateTime(1982, 1, 1), "w", verein);
+            Veranstaltung aktiv = LegeVeranstaltungAn("Sommerfahrt", lea, verein, true);
+            Veranstaltung andere = LegeVeranstaltungAn("Herbstfahrt", max, verein, false);
+            andere.Ver_Beginn = new DateTime(2026, 10, 1, 10, 0, 0);
+            andere.Ver_Ende = new DateTime(2026, 10, 3, 16, 0, 0);
+            GlobalVars.DB.SubmitChanges();
+
+            frmVeranstaltungen frm = Zeige(new frmVeranstaltungen());
+            DataGridView dgv = Feld<DataGridView>(frm, "dgvVeranstaltung");
+            dgv.CurrentCell = dgv.Rows[0].Cells["Ver_Titel"];
+            dgv.Rows[0].Selected = true;
+            Assert.Equal("Herbstfahrt", Feld<TextBox>(frm, "txtVTitel").Text);
+            using (new Dialoge())
+            {
+                Klick(frm, "btnÄndern_Click");
+                Feld<ComboBox>(frm, "cbxPerson").SelectedItem = "Neu, Nina";
+                Klick(frm, "btnSpeichern_Click");
+            }
+
+            var teilnahmen = GlobalVars.DB.Teilnahme.Select(t => new { t.Ver_ID, t.Person.NameGesamt, t.Ver_Funktion }).ToList();
+            Assert.Equal(new[] { "Neu, Nina" }, teilnahmen.Where(t => t.Ver_ID == andere.Ver_ID).Select(t => t.NameGesamt));
+            Assert.Equal("L", teilnahmen.Single(t => t.Ver_ID == andere.Ver_ID).Ver_Funktion);
+            Assert.Equal(new[] { "Leiter, Lea" }, teilnahmen.Where(t => t.Ver_ID == aktiv.Ver_ID).Select(t => t.NameGesamt));
+        }
+
+        [Fact]
+        public void TeilnehmerlisteBrichtAlle20TeilnehmerUm()
+        {
+            Verein verein = LegeVereinAn("KCW");
+            Veranstaltung v = LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Aaron", "A", new DateTime(1980, 1, 1), "m", verein), verein, true);
+            for (int i = 1; i <= 45; i++) NimmTeil(v, LegePersonAn("Teilnehmer" + i.ToString("00"), "T", new DateTime(2012, 1, 1), "w", verein));
+            frmStartMenue menue = StarteMenue();
+            SetzeFeld(menue, "AusgabeVerzeichnis", Ordner + "/");
+            SetzeFeld(menue, "AusgabeVerzeichnisGewaehlt", true);
+            using (new Dialoge(Dialoge.Ja)) Klick(menue, "btnTeilnehmerliste_Click");
+
+            AcroFields seite3 = new PdfReader(Path.Combine(Ordner, "2026-07-01_3_TN_Liste_KJNRW_Sommerfahrt.pdf")).AcroFields;
+            Assert.Equal("3", seite3.GetField("Seiten"));
+            Assert.Equal("41", seite3.GetField("lfdNrRow1"));
+            Assert.Equal("Teilnehmer40, T", seite3.GetField("Name VornameRow1"));
+            Assert.Equal("46", seite3.GetField("lfdNrRow6"));
+        }
+
+        [Fact]
+        public void AlteDatenbankWirdInEinemStartAufDenNeuestenStandGebracht()
+        {
+            // A 1.2.0 database: without the 1.3.0 and 1.3.1 tables and columns and their version rows.
+            using (SqlCeConnection con = new SqlCeConnection(GlobalVars.connString))
+            {
+                con.Open();
+                foreach (string sql in new[] { "DROP TABLE Mitfahrer", "DROP TABLE Reisekosten", "ALTER TABLE Verein DROP COLUMN Verein_Logo",
+                    "ALTER TABLE Person DROP COLUMN Pers_Bank", "ALTER TABLE Person DROP COLUMN Pers_IBAN", "ALTER TABLE Person DROP COLUMN Pers_BIC",
+                    "DELETE FROM tblDB_Version WHERE DB_Version IN ('1.3.0', '1.3.1')" })
+                    new SqlCeCommand(sql, con).ExecuteNonQuery();
+            }
+
+            Dialoge dialoge = new Dialoge(Dialoge.Passwort(""));
+            using (dialoge) Zeige(new frmStartMenue());
+
+            Assert.Contains("Datenbank auf Version 1.3.0 aktualisiert", dialoge.Texte);
+            Assert.Contains("Datenbank auf Version 1.3.1 aktualisiert", dialoge.Texte);
+            Assert.Contains("1.3.1", GlobalVars.DB.TblDB_Version.Select(d => d.DB_Version).ToList());
+            Assert.Equal(0, GlobalVars.DB.Reisekosten.Count());
+            Assert.Equal(0, GlobalVars.DB.Person.Count(p => p.Pers_Bank != null));
+        }
+    }
+}
