@@ -62,8 +62,9 @@ namespace KanuControl_40
 
         private void refreshForm()
         {
-            loadDataForGridView();
+            // The combo boxes are filled first: binding the grid selects a row and shows its club.
             ermitteleVereineUndFunktionen();
+            loadDataForGridView();
             CurrencyManager currency_manager = (CurrencyManager)this.BindingContext[dgvMitglieder.DataSource, dgvMitglieder.DataMember];
             // After a delete the saved index points past the removed row, so the row above it is
             // selected.
