@@ -116,6 +116,7 @@ namespace KanuControl_40
                else if (mode == "Löschen")
                {
                   cm.Position = GlobalVars.VeranstaltungsRowIndex - 1;
+                  mode = "Standard";
                }
                else
                {
@@ -1270,13 +1271,13 @@ namespace KanuControl_40
         }
 
         /// <summary>
-        /// Leaves "Start" untouched because SelectionChanged calls this while the grid is first
-        /// bound. If the mode changed there, refreshForm would no longer see "Start" and would not
-        /// jump to the active event.
+        /// Leaves "Start" and "Löschen" untouched because SelectionChanged calls this while the grid
+        /// is bound. If the mode changed there, refreshForm would no longer see "Start" and would
+        /// not jump to the active event, nor see "Löschen" and select the row above the deleted one.
         /// </summary>
         void ModeStandard()
         {
-            if (mode != "Start")
+            if (mode != "Start" && mode != "Löschen")
                 mode = "Standard";
             btnAbbruch.Visible = false;
             deaktiviereTextfelder();

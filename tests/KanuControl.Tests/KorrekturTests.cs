@@ -66,6 +66,30 @@ namespace KanuControl_40.Tests
         }
 
         [Fact]
+        public void NachDemLoeschenIstDieVeranstaltungDarueberGewaehlt()
+        {
+            Verein verein = LegeVereinAn("KCW");
+            Person lea = LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", verein);
+            LegeVeranstaltungAn("Sommerfahrt", lea, verein, true);
+            foreach (int monat in new[] { 10, 12 })
+            {
+                Veranstaltung v = LegeVeranstaltungAn("Fahrt " + monat, lea, verein, false);
+                v.Ver_Beginn = new DateTime(2026, monat, 1, 10, 0, 0);
+                v.Ver_Ende = new DateTime(2026, monat, 3, 16, 0, 0);
+            }
+            GlobalVars.DB.SubmitChanges();
+
+            frmVeranstaltungen frm = Zeige(new frmVeranstaltungen());
+            DataGridView dgv = Feld<DataGridView>(frm, "dgvVeranstaltung");
+            dgv.CurrentCell = dgv.Rows[1].Cells["Ver_Titel"];
+            dgv.Rows[1].Selected = true;
+            using (new Dialoge(Dialoge.Ja)) Klick(frm, "btnLöschen_Click");
+
+            Assert.Equal(2, dgv.RowCount);
+            Assert.Equal("Fahrt 12", Feld<TextBox>(frm, "txtVTitel").Text);
+        }
+
+        [Fact]
         public void TeilnehmerlisteBrichtAlle20TeilnehmerUm()
         {
             Verein verein = LegeVereinAn("KCW");
