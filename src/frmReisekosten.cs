@@ -47,6 +47,8 @@ namespace KanuControl_40
 
         private void loadDataForGridViewFahrer()
         {
+            // Binding the grid selects its first row, and SelectionChanged then sets rkID.
+            int gewaehlt = rkID;
             dgvFahrer.DataSource = from r in GlobalVars.DB.Reisekosten
                                    join p in GlobalVars.DB.Person on r.Pers_ID equals p.Pers_ID
                                    where r.Ver_ID == GlobalVars.VeranstaltungsID
@@ -59,7 +61,7 @@ namespace KanuControl_40
             modeFahrer = "Standard";
             FelderFreigeben(grpFahrer, false);
             // The driver saved or selected last stays selected.
-            DataGridViewRow row = dgvFahrer.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (int)r.Cells["RK_ID"].Value == rkID);
+            DataGridViewRow row = dgvFahrer.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (int)r.Cells["RK_ID"].Value == gewaehlt);
             if (row == null && dgvFahrer.RowCount > 0) row = dgvFahrer.Rows[0];
             if (row == null)
             {
@@ -68,8 +70,9 @@ namespace KanuControl_40
             }
             else
             {
-                row.Selected = true;
-                dgvFahrer_SelectionChanged(dgvFahrer, EventArgs.Empty);
+                // Making another row current selects it and raises SelectionChanged, which loads the
+                // driver's details.
+                dgvFahrer.CurrentCell = row.Cells["NameGesamt"];
             }
         }
 

@@ -37,22 +37,23 @@ namespace KanuControl_40.Tests
                 NimmTeil(v, LegePersonAn(name, "X", new DateTime(2010, 1, 1), "m", verein));
 
             frmReisekosten frm = Zeige(new frmReisekosten());
+            // The driver just saved stays selected, though another one sorts before it.
+            Fahrer(frm, "Dorn, X", "150");
             Fahrer(frm, "Leiter, Lea", "200");
             Mitfahrer(frm, "Berg, X");
             Mitfahrer(frm, "Cramer, X");
-            Fahrer(frm, "Dorn, X", "150");
             frm.Close();
 
             var fahrer = GlobalVars.DB.Reisekosten.OrderBy(r => r.RK_ID).ToList();
             Assert.Equal(new[] { 1, 2 }, fahrer.Select(r => r.RK_ID));
             Assert.All(fahrer, r => Assert.Equal(v.Ver_ID, r.Ver_ID));
-            Assert.Equal(200, fahrer[0].Km_Fahrer);
-            Assert.Equal(20, fahrer[0].RK_kmVorOrt);
-            Assert.Equal(0.3, fahrer[0].Km_Pauschale_Fahrer);
-            Assert.Equal(50, fahrer[0].RK_Vorschuss);
+            Assert.Equal(200, fahrer[1].Km_Fahrer);
+            Assert.Equal(20, fahrer[1].RK_kmVorOrt);
+            Assert.Equal(0.3, fahrer[1].Km_Pauschale_Fahrer);
+            Assert.Equal(50, fahrer[1].RK_Vorschuss);
             var mitfahrer = GlobalVars.DB.Mitfahrer.OrderBy(m => m.MF_ID).ToList();
             Assert.Equal(new[] { 1, 2 }, mitfahrer.Select(m => m.MF_ID));
-            Assert.All(mitfahrer, m => Assert.Equal(1, m.RK_ID));
+            Assert.All(mitfahrer, m => Assert.Equal(2, m.RK_ID));
 
             frm = Zeige(new frmReisekosten());
             DataGridView dgvFahrer = Feld<DataGridView>(frm, "dgvFahrer");
@@ -64,7 +65,7 @@ namespace KanuControl_40.Tests
 
             // Deleting the driver deletes its passengers too.
             using (new Dialoge(Dialoge.Ja)) Klick(frm, "btnFahrerLöschen_Click");
-            Assert.Equal(new[] { 2 }, GlobalVars.DB.Reisekosten.Select(r => r.RK_ID).ToArray());
+            Assert.Equal(new[] { 1 }, GlobalVars.DB.Reisekosten.Select(r => r.RK_ID).ToArray());
             Assert.Equal(0, GlobalVars.DB.Mitfahrer.Count());
         }
     }
