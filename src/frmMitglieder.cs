@@ -128,7 +128,7 @@ namespace KanuControl_40
                 mode = "Neu";
                 grpMitgliederDetails.Text = "Mitglieder-Details";
                 aktivierenSpeicherButton();
-                aktiviereTextfelder();
+                FelderFreigeben(true);
                 initialisiereTextfelder();
                 txtName.Focus();
             }
@@ -141,7 +141,7 @@ namespace KanuControl_40
                 mode = "Ändern";
                 SpeichereRowIndexVonDataGridViewMitglieder();
                 aktivierenSpeicherButton();
-                aktiviereTextfelder();
+                FelderFreigeben(true);
             }
         }
 
@@ -290,23 +290,13 @@ namespace KanuControl_40
             btnSpeichern.Enabled = false;
         }
 
-        private void aktiviereTextfelder()
+        private void FelderFreigeben(bool bearbeiten)
         {
             foreach (Control control in grpMitgliederDetails.Controls)
             {
-                if (control is TextBox) ((TextBox)control).ReadOnly = false;
-                if (control is ComboBox || control is CheckBox) control.Enabled = true;
-                if (!(control is Label)) control.BackColor = Color.Bisque;
-            }
-        }
-
-        private void deaktiviereTextfelder()
-        {
-            foreach (Control control in grpMitgliederDetails.Controls)
-            {
-                if (control is TextBox) ((TextBox)control).ReadOnly = true;
-                if (control is ComboBox || control is CheckBox) control.Enabled = false;
-                if (!(control is Label)) control.BackColor = Color.LightGray;
+                if (control is TextBox) ((TextBox)control).ReadOnly = !bearbeiten;
+                if (control is ComboBox || control is CheckBox) control.Enabled = bearbeiten;
+                if (!(control is Label)) control.BackColor = bearbeiten ? Color.Bisque : Color.LightGray;
             }
         }
 
@@ -330,7 +320,7 @@ namespace KanuControl_40
         {
             mode = "Standard";
             btnAbbruch.Visible = false;
-            deaktiviereTextfelder();
+            FelderFreigeben(false);
             deaktvierenSpeichernButton();
         }
 
