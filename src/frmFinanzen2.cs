@@ -68,7 +68,7 @@ namespace KanuControl_40
         /// <summary>
         /// Amounts are in the current culture ("12,50" under de-DE); an empty box counts as 0.
         /// </summary>
-        private static double Betrag(TextBox box)
+        internal static double Betrag(TextBox box)
         {
             return box.Text.Trim().Length == 0 ? 0 : Convert.ToDouble(box.Text);
         }

@@ -164,9 +164,9 @@ namespace KanuControl_40
             rk.Reise_von = txtReiseVon.Text;
             rk.Km_Fahrer = Km(txtKmFahrer);
             rk.RK_kmVorOrt = Km(txtKmVorOrt);
-            rk.Km_Pauschale_Fahrer = Betrag(txtPauschaleFahrer);
-            rk.Km_Pauschale_Mitfahrer = Betrag(txtPauschaleMitfahrer);
-            rk.RK_Vorschuss = Betrag(txtVorschuss);
+            rk.Km_Pauschale_Fahrer = frmFinanzen2.Betrag(txtPauschaleFahrer);
+            rk.Km_Pauschale_Mitfahrer = frmFinanzen2.Betrag(txtPauschaleMitfahrer);
+            rk.RK_Vorschuss = frmFinanzen2.Betrag(txtVorschuss);
             GlobalVars.DB.SubmitChanges();
             rkID = rk.RK_ID;
             loadDataForGridViewFahrer();
@@ -262,11 +262,6 @@ namespace KanuControl_40
             return box.Text.Trim().Length == 0 ? 0 : Convert.ToInt32(box.Text);
         }
 
-        private static double Betrag(TextBox box)
-        {
-            return box.Text.Trim().Length == 0 ? 0 : Convert.ToDouble(box.Text);
-        }
-
         /// <summary>
         /// Text that is not a number keeps the focus in the box until it is corrected.
         /// </summary>
@@ -287,7 +282,7 @@ namespace KanuControl_40
         {
             try
             {
-                Betrag((TextBox)sender);
+                frmFinanzen2.Betrag((TextBox)sender);
             }
             catch
             {
