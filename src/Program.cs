@@ -15,7 +15,10 @@ namespace KanuControl_40
             // Must run before the first window is created, otherwise it throws
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmStartMenue());
+            // The start menu closes itself already in its constructor when no database is opened.
+            frmStartMenue menue = new frmStartMenue();
+            if (!menue.IsDisposed)
+                Application.Run(menue);
         }
     }
 }

@@ -207,6 +207,8 @@ namespace KanuControl_40
                     GlobalVars.ZaehlerPW_Fehler += 1;  //: 3 Versuche
 
                     DatenbankSuchenUndAuswaehlen();
+                    // KC_close has disposed the form: the program ends without asking again.
+                    if (IsDisposed) return;
                     engine = new SqlCeEngine(GlobalVars.connString);
                 }//end if
                 else

@@ -1,5 +1,6 @@
 using System.Data.SqlServerCe;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,6 +8,12 @@ namespace KanuControl_40.Tests
 {
     public class StartTests : Umgebung
     {
+        /// <summary>Runs the program's Main, which returns once the start menu is closed.</summary>
+        private static void StarteProgramm()
+        {
+            typeof(frmStartMenue).Assembly.GetType("KanuControl_40.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
         [Fact]
         public void StartZeigtDasMenueAufDerSetupDatenbank()
         {
@@ -28,15 +35,22 @@ namespace KanuControl_40.Tests
                 Dialoge.Ok, Dialoge.Ja, Dialoge.Datei(Datenbank), Dialoge.Passwort("falsch"),
                 Dialoge.Ok, Dialoge.Ja, Dialoge.Datei(Datenbank), Dialoge.Passwort("auch falsch"),
                 Dialoge.Ok, Dialoge.Ja, Dialoge.Datei(Datenbank), Dialoge.Passwort("noch falsch"));
-            using (dialoge)
-            {
-                new frmStartMenue();
-            }
+            using (dialoge) StarteProgramm();
 
             Assert.Equal(3, dialoge.Texte.Count(t => t == "Password ist falsch"));
             Assert.Equal("Datenbank suchen?", dialoge.Texte[2]);
             Assert.Equal("Zu oft falsches PPassword eingegeben. KC wird beendet.", dialoge.Texte.Last());
             Assert.Equal(3, GlobalVars.ZaehlerPW_Fehler);
+        }
+
+        [Fact]
+        public void OhneDatenbankEndetDasProgramm()
+        {
+            new SqlCeEngine(GlobalVars.connString).Compact("Data Source = ; Password = geheim");
+            Dialoge dialoge = new Dialoge(Dialoge.Passwort("falsch"), Dialoge.Ok, Dialoge.Nein, Dialoge.Nein);
+            using (dialoge) StarteProgramm();
+
+            Assert.Equal(new[] { "Password ist falsch", "Datenbank suchen?", "Neue Datenbank anlegen?" }, dialoge.Texte.Skip(1));
         }
 
         [Fact]
