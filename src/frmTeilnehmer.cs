@@ -353,10 +353,11 @@ namespace KanuControl_40
                 }
             }
 
-            // In single mode this removal ends the caller's selection loop.
+            // In single mode deselecting the entry moves the caller's selection loop on to the
+            // next selected one.
             if (AlleMitglieder == false)
             {
-                lbxMitglieder.Items.RemoveAt(lbxMitglieder.SelectedIndices[0]);
+                lbxMitglieder.SetSelected(lbxMitglieder.SelectedIndices[0], false);
             }
 
             // Only queued; nothing is written until submitDBChanges calls SubmitChanges.
@@ -438,9 +439,9 @@ namespace KanuControl_40
                 if (personenID == qVeranstLeiter.Leiter_ID)
                 {
                     MessageBox.Show("Der Leiter der Veranstaltung kann nicht gelöscht werden!");
-                    // Clearing the whole selection ends the caller's loop, so entries still
-                    // selected after the leader are left in place.
-                    lbxTeilnehmer.ClearSelected();
+                    // Only the leader is deselected, so the caller's loop goes on with the entries
+                    // selected after him.
+                    lbxTeilnehmer.SetSelected(lbxTeilnehmer.SelectedIndices[0], false);
                 }
                 else
                 {
@@ -459,9 +460,9 @@ namespace KanuControl_40
 
                     try
                     {
-                        // Removes the first selected entry, assumed to be the one just matched. An
+                        // Deselects the first selected entry, assumed to be the one just matched. An
                         // exception is shown, and the queued deletes remain.
-                        lbxTeilnehmer.Items.RemoveAt(lbxTeilnehmer.SelectedIndices[0]);
+                        lbxTeilnehmer.SetSelected(lbxTeilnehmer.SelectedIndices[0], false);
                     }
                     catch (Exception err)
                     {

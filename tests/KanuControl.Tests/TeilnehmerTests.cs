@@ -26,16 +26,15 @@ namespace KanuControl_40.Tests
             Veranstaltung v = LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", kcw), kcw, true);
             LegePersonAn("Berg", "Bea", new DateTime(2012, 5, 1), "w", kcw);
             LegePersonAn("Cramer", "Carl", new DateTime(2011, 6, 1), "m", ksv);
+            LegePersonAn("Zander", "Zoe", new DateTime(2013, 7, 1), "w", kcw);
 
             frmTeilnehmer frm = Zeige(new frmTeilnehmer());
             Assert.Equal(new[] { "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
-            // One after the other: Mono's ListBox drops the other selections when an item is removed.
             Markiere(frm, "lbxMitglieder", "Berg, Bea");
-            Klick(frm, "btnAuswahlTeilnehmer_Click");
             Markiere(frm, "lbxMitglieder", "Cramer, Carl");
             Klick(frm, "btnAuswahlTeilnehmer_Click");
 
-            Assert.Empty(Liste(frm, "lbxMitglieder"));
+            Assert.Equal(new[] { "Zander, Zoe" }, Liste(frm, "lbxMitglieder"));
             Assert.Equal(new[] { "Berg, Bea", "Cramer, Carl", "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
             Assert.Equal("3", Feld<Label>(frm, "lblAnzTN").Text);
             DataGridView dgv = Feld<DataGridView>(frm, "dgvTeilnehmer");
@@ -49,16 +48,20 @@ namespace KanuControl_40.Tests
             Rufe(frm, "rbFilterTeilnehmerAus_Enter", null, EventArgs.Empty);
             Assert.Equal(3, Liste(frm, "lbxTeilnehmer").Length);
 
+            Markiere(frm, "lbxTeilnehmer", "Berg, Bea");
             Markiere(frm, "lbxTeilnehmer", "Cramer, Carl");
             Klick(frm, "btnLöscheTeilnehmer_Click");
-            Assert.Equal(new[] { "Cramer, Carl" }, Liste(frm, "lbxMitglieder"));
-            Assert.Equal(2, GlobalVars.DB.Teilnahme.Count(t => t.Ver_ID == v.Ver_ID));
+            Assert.Equal(new[] { "Berg, Bea", "Cramer, Carl", "Zander, Zoe" }, Liste(frm, "lbxMitglieder"));
+            Assert.Equal(1, GlobalVars.DB.Teilnahme.Count(t => t.Ver_ID == v.Ver_ID));
 
-            Markiere(frm, "lbxTeilnehmer", "Leiter, Lea");
+            // "<<" on participants sorted before and after the leader.
+            Markiere(frm, "lbxMitglieder", "Berg, Bea");
+            Markiere(frm, "lbxMitglieder", "Zander, Zoe");
+            Klick(frm, "btnAuswahlTeilnehmer_Click");
             Dialoge dialoge = new Dialoge();
-            using (dialoge) Klick(frm, "btnLöscheTeilnehmer_Click");
-            Assert.Equal(new[] { "Der Leiter der Veranstaltung kann nicht gelöscht werden!" }, dialoge.Texte);
-            Assert.Equal(new[] { "Berg, Bea", "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
+            using (dialoge) Klick(frm, "btnLöscheAlleTeilnehmer_Click");
+            Assert.Equal(new[] { "Wirklich alle löschen?", "Der Leiter der Veranstaltung kann nicht gelöscht werden!" }, dialoge.Texte);
+            Assert.Equal(new[] { "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
         }
     }
 }
