@@ -918,10 +918,10 @@ namespace KanuControl_40
                 if (mode == "Kopieren")
                 {
                     // A copy takes over the planned finance values of the source event and starts
-                    // with every actual value at 0. Single throws when the source has no Finanzen
-                    // row.
+                    // with every actual value at 0. A source without a Finanzen row gives a copy
+                    // without planned values.
                     Finanzen frrowNew = new Finanzen();
-                    Finanzen frrowOld = GlobalVars.DB.Finanzen.Single(v => v.Ver_ID == SelectedVeranstaltungsID);
+                    Finanzen frrowOld = GlobalVars.DB.Finanzen.SingleOrDefault(v => v.Ver_ID == SelectedVeranstaltungsID) ?? new Finanzen();
 
                     frrowNew.Ver_ID = GlobalVars.VeranstaltungsID;
 

@@ -66,6 +66,23 @@ namespace KanuControl_40.Tests
         }
 
         [Fact]
+        public void KopieEinerVeranstaltungOhneFinanzen()
+        {
+            Verein verein = LegeVereinAn("KCW");
+            LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", verein), verein, true);
+            frmVeranstaltungen frm = Zeige(new frmVeranstaltungen());
+            using (new Dialoge())
+            {
+                Klick(frm, "btnKopieren_Click");
+                Klick(frm, "btnSpeichern_Click");
+            }
+
+            Veranstaltung kopie = GlobalVars.DB.Veranstaltung.Single(v => v.Ver_Titel == "Kopie Sommerfahrt");
+            Assert.Equal("L", GlobalVars.DB.Teilnahme.Single(t => t.Ver_ID == kopie.Ver_ID).Ver_Funktion);
+            Assert.Equal(0.0, GlobalVars.DB.Finanzen.Single(f => f.Ver_ID == kopie.Ver_ID).GesamtKosten_Ist);
+        }
+
+        [Fact]
         public void NachDemLoeschenIstDieVeranstaltungDarueberGewaehlt()
         {
             Verein verein = LegeVereinAn("KCW");
