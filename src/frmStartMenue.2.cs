@@ -190,7 +190,9 @@ namespace KanuControl_40
                 // tnCnt is the running number written into lfdNr and runs on across files, as in
                 // the AJR list. pageCnt is the row index in the form's field names and restarts
                 // when a new file begins, and the threshold "number" grows by 20 at each split.
-                if (tnCnt > number)
+                // A new file is opened only while fewer than maxRow exist, that is when another
+                // participant follows.
+                if (tnCnt > number && DateiNr < maxRow)
                 {
                     flattenFormAndClose(PDFFilePath, pdfStamper);
 

@@ -233,8 +233,9 @@ namespace KanuControl_40
                 NameDPSGAlt = TeilN_AJR(tStart, tZähler, AnzTitelDPSG, NameDPSGAlt, formFieldsAJR, p);
                 tZähler++;
 
-                // Passing the limit closes the full sheet and opens the next one.
-                if (tZähler > MaxAnzTNLederAJR)
+                // Passing the limit closes the full sheet and, when another participant follows,
+                // opens the next one.
+                if (tZähler > MaxAnzTNLederAJR && TNZähler < TNAnzahlLederAJR)
                 {
                     flattenFormAndClose(Ausgabedatei, stamperAJR);   // flatten the form
 

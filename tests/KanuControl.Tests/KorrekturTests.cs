@@ -111,7 +111,8 @@ namespace KanuControl_40.Tests
         {
             Verein verein = LegeVereinAn("KCW");
             Veranstaltung v = LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Aaron", "A", new DateTime(1980, 1, 1), "m", verein), verein, true);
-            for (int i = 1; i <= 45; i++) NimmTeil(v, LegePersonAn("Teilnehmer" + i.ToString("00"), "T", new DateTime(2012, 1, 1), "w", verein));
+            SchreibeKonfiguration(true, true);
+            for (int i = 1; i <= 59; i++) NimmTeil(v, LegePersonAn("Teilnehmer" + i.ToString("00"), "T", new DateTime(2012, 1, 1), "w", verein));
             frmStartMenue menue = StarteMenue();
             SetzeFeld(menue, "AusgabeVerzeichnis", Ordner + "/");
             SetzeFeld(menue, "AusgabeVerzeichnisGewaehlt", true);
@@ -122,6 +123,8 @@ namespace KanuControl_40.Tests
             Assert.Equal("41", seite3.GetField("lfdNrRow1"));
             Assert.Equal("Teilnehmer40, T", seite3.GetField("Name VornameRow1"));
             Assert.Equal("46", seite3.GetField("lfdNrRow6"));
+            // 60 fill 3 KJNRW sheets of 20 and 4 AJR sheets of 15, with no empty sheet after them.
+            Assert.Equal(7, Directory.GetFiles(Ordner, "*.pdf").Length);
         }
 
         [Fact]
