@@ -28,7 +28,7 @@ namespace KanuControl_40
 
         public MemoryStream CloseDocumentAndReturnStream()
         {
-            // The stamper closes the stream it writes to; its bytes are handed on in a new one.
+            // Close writes the document into the stream; its bytes are handed on in a new one.
             stamper.Close();
             return new MemoryStream(stream.ToArray());
         }

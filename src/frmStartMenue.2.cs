@@ -176,7 +176,8 @@ namespace KanuControl_40
             pdflist.Add(PDFFilePath);
 
             // mit iText:
-            PdfStamper pdfStamper = new PdfStamper(new PdfReader(TemplatePath), new FileStream(PDFFilePath, FileMode.Create));
+            FileStream pdfStream = new FileStream(PDFFilePath, FileMode.Create);
+            PdfStamper pdfStamper = new PdfStamper(new PdfReader(TemplatePath), pdfStream);
             AcroFields pdfFormFields = pdfStamper.AcroFields;
             pdfFormFields.SetField("Art der Maßnahme", FKT);
 
@@ -194,13 +195,14 @@ namespace KanuControl_40
                 // participant follows.
                 if (tnCnt > number && DateiNr < maxRow)
                 {
-                    flattenFormAndClose(PDFFilePath, pdfStamper);
+                    flattenFormAndClose(PDFFilePath, pdfStamper, pdfStream);
 
                     pageCnt = 0;
                     DateiNr = DateiNr + 1;
                     number = number + 20;
                     PDFFilePath = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(DateiNr) + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel + ".pdf";
-                    pdfStamper = new PdfStamper(new PdfReader(TemplatePath), new FileStream(PDFFilePath, FileMode.Create));
+                    pdfStream = new FileStream(PDFFilePath, FileMode.Create);
+                    pdfStamper = new PdfStamper(new PdfReader(TemplatePath), pdfStream);
                     pdfFormFields = pdfStamper.AcroFields;
                     pdflist.Add(PDFFilePath);
                     StammdatenTN_KVNRW(DateiNr, maxRow, pdfFormFields);
@@ -208,26 +210,29 @@ namespace KanuControl_40
             }
             // The last open stamper is closed here rather than in the loop, so the merge step runs
             // after it.
-            TN_ListenSchließen(PDFFilePath,pdflist,pdfStamper);
+            TN_ListenSchließen(PDFFilePath,pdflist,pdfStamper,pdfStream);
         }
 
         /// <summary>
         /// Flattening turns the form fields into fixed page content unless
-        /// GlobalVars.enableFieldsforEditing is set. Close writes the file.
+        /// GlobalVars.enableFieldsforEditing is set. Close writes the file; the stamper leaves
+        /// its file stream open, so that is closed after it.
         /// </summary>
-        private static void flattenFormAndClose(String PDFFileName, PdfStamper pdfStamper)
+        private static void flattenFormAndClose(String PDFFileName, PdfStamper pdfStamper, FileStream pdfStream)
         {
             if (GlobalVars.enableFieldsforEditing) pdfStamper.FormFlattening = false;
             else pdfStamper.FormFlattening = true;         
             pdfStamper.Close();
+            pdfStream.Close();
         }
 
         /// <summary>
         /// Closes the last page. When fields stay editable, only that file is reported and nothing
         /// is merged. When fields are flattened, all page files are merged into
-        /// GlobalVars.targetDatei. Exceptions from Close are swallowed here.
+        /// GlobalVars.targetDatei. Exceptions from Close are swallowed here. The file stream, which
+        /// the stamper leaves open, is closed before the merge.
         /// </summary>
-        private static void TN_ListenSchließen(String PDFFileName, List<string> sourceFiles, PdfStamper pdfStamper)
+        private static void TN_ListenSchließen(String PDFFileName, List<string> sourceFiles, PdfStamper pdfStamper, FileStream pdfStream)
         {
             bool error = false;
 
@@ -248,6 +253,7 @@ namespace KanuControl_40
             catch
             {
             }
+            pdfStream.Close();
 
             if (!GlobalVars.enableFieldsforEditing)
             {

@@ -57,7 +57,8 @@ namespace KanuControl_40 {
             iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(AntragFormular);
             string newFile = DateiName_mitAntragsVeranstaltung;
             // FileMode.Create overwrites an earlier application with the same date and title.
-            iTextSharp.text.pdf.PdfStamper stamper = new iTextSharp.text.pdf.PdfStamper(reader, new System.IO.FileStream(newFile, System.IO.FileMode.Create));
+            System.IO.FileStream ausgabeStream = new System.IO.FileStream(newFile, System.IO.FileMode.Create);
+            iTextSharp.text.pdf.PdfStamper stamper = new iTextSharp.text.pdf.PdfStamper(reader, ausgabeStream);
             iTextSharp.text.pdf.AcroFields form = stamper.AcroFields;
 
             if (KJP_Typ_Calculate == 3) {
@@ -153,9 +154,10 @@ namespace KanuControl_40 {
 
             // The fields stay editable in the written PDF.
             stamper.FormFlattening = false;
-            // Closing the stamper writes the PDF and closes the file stream. Without it the file
-            // stays incomplete.
+            // Closing the stamper writes the PDF. Without it the file stays incomplete. The stamper
+            // leaves the file stream open, so it is closed after it.
             stamper.Close();
+            ausgabeStream.Close();
 
             MessageBox.Show("File: " + DateiName_mitAntragsVeranstaltung + " erzeugt.");
             this.Cursor = Cursors.Default;

@@ -28,7 +28,8 @@ namespace KanuControl_40
             Ausgabedatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_AJR_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             // FileMode.Create overwrites an application from an earlier run with the same date and
             // title.
-            PdfStamper stamper = new PdfStamper(new PdfReader(v), new FileStream(Ausgabedatei, FileMode.Create));
+            FileStream ausgabeStream = new FileStream(Ausgabedatei, FileMode.Create);
+            PdfStamper stamper = new PdfStamper(new PdfReader(v), ausgabeStream);
             AcroFields s = stamper.AcroFields;
             s.SetField("von", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("dd.MM.yy"));
             s.SetField("Beginn Uhrzeit", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("HH:mm"));
@@ -116,8 +117,9 @@ namespace KanuControl_40
 
             // Fields stay editable in the application.
             stamper.FormFlattening = false;
-            // Close writes the filled form and releases the output file.
+            // Close writes the filled form; the output file is released after it.
             stamper.Close();
+            ausgabeStream.Close();
 
             MessageBox.Show("File: " + Ausgabedatei + " erzeugt.");
         }
@@ -217,7 +219,8 @@ namespace KanuControl_40
                            "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             GlobalVars.targetDatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             // The first sheet is created even when nobody takes part.
-            PdfStamper stamperAJR = new PdfStamper(new PdfReader(v), new FileStream(Ausgabedatei, FileMode.Create));
+            FileStream streamAJR = new FileStream(Ausgabedatei, FileMode.Create);
+            PdfStamper stamperAJR = new PdfStamper(new PdfReader(v), streamAJR);
             AcroFields formFieldsAJR = stamperAJR.AcroFields;
             Dateiliste.Add(Ausgabedatei);
 
@@ -237,7 +240,7 @@ namespace KanuControl_40
                 // opens the next one.
                 if (tZähler > MaxAnzTNLederAJR && TNZähler < TNAnzahlLederAJR)
                 {
-                    flattenFormAndClose(Ausgabedatei, stamperAJR);   // flatten the form
+                    flattenFormAndClose(Ausgabedatei, stamperAJR, streamAJR);   // flatten the form
 
                     if (GlobalVars.enableFieldsforEditing)
                         MessageBox.Show("File: " + Ausgabedatei + " erzeugt.");
@@ -246,7 +249,8 @@ namespace KanuControl_40
                     TNZähler++;
                     MaxAnzTNLederAJR = MaxAnzTNLederAJR + tNAnzahlLederAJR;
                     Ausgabedatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(TNZähler) + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
-                    stamperAJR = new PdfStamper(new PdfReader(v), new FileStream(Ausgabedatei, FileMode.Create));
+                    streamAJR = new FileStream(Ausgabedatei, FileMode.Create);
+                    stamperAJR = new PdfStamper(new PdfReader(v), streamAJR);
                     formFieldsAJR = stamperAJR.AcroFields;
                     Dateiliste.Add(Ausgabedatei);
                     StammdatenTN_AJR(TNZähler, TNAnzahlLederAJR, formFieldsAJR);
@@ -254,7 +258,7 @@ namespace KanuControl_40
             }
             // The last sheet's stamper is still open here and is closed together with the list of
             // all sheet files.
-            TN_ListenSchließen(Ausgabedatei, Dateiliste, stamperAJR);
+            TN_ListenSchließen(Ausgabedatei, Dateiliste, stamperAJR, streamAJR);
 
         }
 

@@ -72,8 +72,8 @@ namespace KanuControl_40
 
             //   Vorbereitung zum Ausfüllen der Formulare
 
-            PdfStamper stamp = new PdfStamper(new PdfReader(formPfadName),
-                new FileStream(formName, FileMode.Create));
+            FileStream ausgabeStream = new FileStream(formName, FileMode.Create);
+            PdfStamper stamp = new PdfStamper(new PdfReader(formPfadName), ausgabeStream);
             AcroFields fields = stamp.AcroFields;
 
             fields.SetField("Maßnahmenauswahl", kjpform);
@@ -164,9 +164,10 @@ namespace KanuControl_40
             //   Daten wurden bearbeitet, jetz PDF erzeugen
 
             stamp.FormFlattening = false;
-            // With flattening off, the fields stay editable in the output. Close writes the file
-            // and releases the output stream.
+            // With flattening off, the fields stay editable in the output. Close writes the file;
+            // the output stream is released after it.
             stamp.Close();
+            ausgabeStream.Close();
             MessageBox.Show("File: " + formName + " erzeugt.");
         }
 
@@ -190,8 +191,8 @@ namespace KanuControl_40
 
             //   Vorbereitung zum Ausfüllen der Formulare
 
-            PdfStamper stamp = new PdfStamper(new PdfReader(formPfadName),
-                new FileStream(formName, FileMode.Create));
+            FileStream ausgabeStream = new FileStream(formName, FileMode.Create);
+            PdfStamper stamp = new PdfStamper(new PdfReader(formPfadName), ausgabeStream);
             AcroFields fields = stamp.AcroFields;
 
             fields.SetField("von", Convert.ToDateTime(v.Ver_Beginn).ToString("dd.MM.yy"));
@@ -264,6 +265,7 @@ namespace KanuControl_40
             }
             catch
             { }
+            ausgabeStream.Close();
             this.Cursor = Cursors.Default;
         }
         #endregion

@@ -519,6 +519,8 @@ namespace KanuControl_40
             catch
             {
             }
+            // The stamper leaves its file stream open.
+            fs.Close();
             this.Cursor = System.Windows.Forms.Cursors.Default;
 
         }

@@ -115,6 +115,24 @@ namespace KanuControl_40.Tests
         }
 
         [Fact]
+        public void DieselbenAusdruckeEinZweitesMal()
+        {
+            SetzeFeld(menue, "TN_AJR", true);
+            Drucke("btn_Antrag_Click");
+            Drucke("btn_Antrag_Click");
+            Drucke("btnAbrechnung_Click");
+            Drucke("btnAbrechnung_Click");
+            Drucke("btnErfassungsbogen_Click");
+            Drucke("btnErfassungsbogen_Click");
+            Drucke("btnTeilnehmerliste_Click", Dialoge.Ja);
+            Drucke("btnTeilnehmerliste_Click", Dialoge.Ja);
+            Drucke("btnTeilnehmerliste_Click", Dialoge.Nein);
+            Assert.Equal("Sommerfahrt", Felder("2026-07-01_FM_Antrag_Sommerfahrt.pdf").GetField("Titel_Massnahme"));
+            Assert.Equal("01.07.26", Felder("2026-07-01_AJR_Antrag_Sommerfahrt.pdf").GetField("von"));
+            Assert.Equal(1, new PdfReader(Path.Combine(Ordner, "2026-07-01_TN_Liste_AJR_Sommerfahrt.pdf")).NumberOfPages);
+        }
+
+        [Fact]
         public void Reisekostenliste()
         {
             Drucke("btnRK_Liste_Click");
