@@ -23,7 +23,7 @@ namespace KanuControl_40
 
         public void SetPDFFieldValueInPdfDocument(string fieldName, string value)
         {
-            stamper.AcroFields.SetField(fieldName, value);
+            stamper.AcroFields.SetField(fieldName, value ?? "");
         }
 
         public MemoryStream CloseDocumentAndReturnStream()

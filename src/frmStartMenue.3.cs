@@ -133,8 +133,8 @@ namespace KanuControl_40 {
                 form.SetField("PLZ/Ort Ausrichter", Convert.ToString(ausrichter.Verein_PLZ) + " " + Convert.ToString(ausrichter.Verein_Ort));
                 form.SetField("Festnetz Ausrichter", Convert.ToString(ausrichter.Verein_TelP));
                 form.SetField("Bank", Convert.ToString(ausrichter.Verein_Bankname));
-                form.SetField("IBAN", Convert.ToString(ausrichter.Verein_IBAN));
-                form.SetField("BIC", Convert.ToString(ausrichter.Verein_BIC));
+                form.SetField("IBAN", ausrichter.Verein_IBAN ?? "");
+                form.SetField("BIC", ausrichter.Verein_BIC ?? "");
                 form.SetField("Name des Kontoinhabers", Convert.ToString(ausrichter.Verein_KontoInhaber));
                 form.SetField("Strasse des Kontoinhabers", Convert.ToString(ausrichter.Verein_KI_Anschrift));
             }

@@ -138,8 +138,8 @@ namespace KanuControl_40
                 // Adding the char ' ' puts a single space between the postcode and the town.
                 fields.SetField("PLZ/Ort Ausrichter", Convert.ToString(item.Verein_PLZ) + ' ' + Convert.ToString(item.Verein_Ort));
                 fields.SetField("Bank", Convert.ToString(item.Verein_Bankname));
-                fields.SetField("IBAN", Convert.ToString(item.Verein_IBAN));
-                fields.SetField("BIC", Convert.ToString(item.Verein_BIC));
+                fields.SetField("IBAN", item.Verein_IBAN ?? "");
+                fields.SetField("BIC", item.Verein_BIC ?? "");
             }
 
             var Person = from person in GlobalVars.DB.Person

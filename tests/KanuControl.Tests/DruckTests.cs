@@ -133,6 +133,27 @@ namespace KanuControl_40.Tests
         }
 
         [Fact]
+        public void AusdruckeMitLeerenBankspalten()
+        {
+            // The updates to 1.2.0 and 1.3.1 add these columns as NULL for the rows already there.
+            Verein verein = GlobalVars.DB.Verein.Single(x => x.Verein_Kurz == "KCW");
+            verein.Verein_IBAN = verein.Verein_BIC = null;
+            Person leiter = GlobalVars.DB.Person.Single(p => p.Pers_Name == "Leiter");
+            leiter.Pers_Bank = leiter.Pers_IBAN = leiter.Pers_BIC = null;
+            GlobalVars.DB.SubmitChanges();
+            Drucke("btn_Antrag_Click");
+            Drucke("btnAbrechnung_Click");
+            Drucke("btnRK_Liste_Click");
+            AcroFields antrag = Felder("2026-07-01_FM_Antrag_Sommerfahrt.pdf");
+            Assert.Equal("Stadtsparkasse", antrag.GetField("Bank"));
+            Assert.Equal("", antrag.GetField("IBAN"));
+            Assert.Equal("", Felder("2026-07-01_FM_Deckblatt_Sommerfahrt.pdf").GetField("BIC"));
+            AcroFields reisekosten = Felder("2026-07-01_RK_Leiter_Lea.pdf");
+            Assert.Equal("", reisekosten.GetField("IBAN"));
+            Assert.Equal("Berg, Bea", reisekosten.GetField("Name Mitfahrer 1"));
+        }
+
+        [Fact]
         public void Reisekostenliste()
         {
             Drucke("btnRK_Liste_Click");
