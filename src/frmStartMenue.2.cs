@@ -149,7 +149,7 @@ namespace KanuControl_40
                 default:
                     MessageBox.Show("Falscher Typ");
                     Close ();
-                    break;
+                    return;
             }
             TemplatePath = KC_Resources + "\\KJNRW_TN_Formular.pdf";
 
@@ -229,8 +229,8 @@ namespace KanuControl_40
         /// <summary>
         /// Closes the last page. When fields stay editable, only that file is reported and nothing
         /// is merged. When fields are flattened, all page files are merged into
-        /// GlobalVars.targetDatei. Exceptions from Close are swallowed here. The file stream, which
-        /// the stamper leaves open, is closed before the merge.
+        /// GlobalVars.targetDatei. An exception from Close is shown. The file stream, which the
+        /// stamper leaves open, is closed before the merge.
         /// </summary>
         private static void TN_ListenSchließen(String PDFFileName, List<string> sourceFiles, PdfStamper pdfStamper, FileStream pdfStream)
         {
@@ -250,8 +250,9 @@ namespace KanuControl_40
                     pdfStamper.Close();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             pdfStream.Close();
 

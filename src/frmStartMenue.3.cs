@@ -73,12 +73,11 @@ namespace KanuControl_40 {
             form.SetField("von", Convert.ToDateTime(Antrag.Ver_Beginn).ToString("dd.MM.yyyy"));
             form.SetField("bis", Convert.ToDateTime(Antrag.Ver_Ende).ToString("dd.MM.yyyy"));
             // The day count includes both the first and last day: a start on the 10th and an end
-            // on the 12th give 2 + 1 = 3. Differing times of day give a fraction, which "0"
-            // rounds.
+            // on the 12th give 2 + 1 = 3. Only the calendar dates count, not the times of day.
             TimeSpan tsHilf = new TimeSpan(1, 0, 0, 0); //=86400000 86400000 ms = 1 Tag
             DateTime StartDatum = Convert.ToDateTime(Antrag.Ver_Beginn);
             DateTime EndDatum = Convert.ToDateTime(Antrag.Ver_Ende);
-            TimeSpan ts = new TimeSpan(EndDatum.Ticks - StartDatum.Ticks);
+            TimeSpan ts = new TimeSpan(EndDatum.Date.Ticks - StartDatum.Date.Ticks);
             ts = ts.Add(tsHilf);
             form.SetField("Gesamtzahl_Tage", ts.TotalDays.ToString("0"));
             form.SetField("Ort_Land_Massnahme", Convert.ToString(Antrag.Ver_Ort));

@@ -43,10 +43,9 @@ namespace KanuControl_40
             TimeSpan gTage;
             datum1 = Convert.ToDateTime(veranstaltung.Ver_Beginn);
             datum2 = Convert.ToDateTime(veranstaltung.Ver_Ende);
-            // The count is end minus start plus one day, rounded by "0". From the 8th at 18:00 to
-            // the 10th at 18:00 gives 2 + 1 = 3. From 20:00 to 08:00 gives 1.5 + 1 = 2.5, which
-            // prints as 3. From 22:00 to 08:00 gives about 2.42, which prints as 2.
-            gTage = new TimeSpan(datum2.Ticks - datum1.Ticks);
+            // The count is the end date minus the start date plus one day; the times of day do not
+            // count. From the 8th at 22:00 to the 10th at 08:00 gives 2 + 1 = 3.
+            gTage = new TimeSpan(datum2.Date.Ticks - datum1.Date.Ticks);
             gTage = gTage.Add(dt);
 
             s.SetField("Gesamtzahl der Tage", gTage.TotalDays.ToString("0"));

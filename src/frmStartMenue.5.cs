@@ -82,10 +82,9 @@ namespace KanuControl_40
             TimeSpan OneDay = new TimeSpan(1, 0, 0, 0);
             DateTime datBeginn = Convert.ToDateTime(v.Ver_Beginn);
             DateTime datEnde = Convert.ToDateTime(v.Ver_Ende);
-            TimeSpan dauerInTagen = datEnde.Subtract(datBeginn);
+            TimeSpan dauerInTagen = datEnde.Date.Subtract(datBeginn.Date);
             // The count is inclusive, so an event from 01.07. to 05.07. gives 4 days plus 1, which
-            // is 5. Times of day carry into TotalDays and "0" rounds, so 10:00 to 16:00 gives
-            // 5.25, shown as 5, while 16:00 to 10:00 gives 5.75, shown as 6.
+            // is 5. Only the calendar dates count, whatever the times of day.
             dauerInTagen = dauerInTagen.Add(OneDay);
             fields.SetField("Zahl_gefoerderte_Tage", dauerInTagen.TotalDays.ToString("0"));
             fields.SetField("Ort_Land_der_Massnahme", Convert.ToString(v.Ver_Ort));
@@ -202,9 +201,9 @@ namespace KanuControl_40
             TimeSpan OneDay = new TimeSpan(1, 0, 0, 0);
             DateTime datBeginn = Convert.ToDateTime(v.Ver_Beginn);
             DateTime datEnde = Convert.ToDateTime(v.Ver_Ende);
-            TimeSpan dauerInTagen = datEnde.Subtract(datBeginn);
-            // Same inclusive count as the cover sheet. Here the begin and end times are also
-            // printed, and they move the rounding the same way: 4.75 + 1 = 5.75 is shown as 6.
+            TimeSpan dauerInTagen = datEnde.Date.Subtract(datBeginn.Date);
+            // Same inclusive count of calendar days as the cover sheet. The begin and end times are
+            // printed beside it and do not change it.
             dauerInTagen = dauerInTagen.Add(OneDay);
             fields.SetField("Gesamtzahl der Tage", dauerInTagen.TotalDays.ToString("0"));
             fields.SetField("Ort und Land der Maßnahme", Convert.ToString(v.Ver_Ort));
@@ -258,13 +257,15 @@ namespace KanuControl_40
             try
             {
                 stamp.FormFlattening = false;
-                // If writing fails here, the exception is swallowed and no success message
-                // appears. The cursor is still reset below.
+                // If writing fails here, its message is shown instead of the success message. The
+                // cursor is still reset below.
                 stamp.Close();
                 MessageBox.Show("File: " + formName + " erzeugt.");
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             ausgabeStream.Close();
             this.Cursor = Cursors.Default;
         }

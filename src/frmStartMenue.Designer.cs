@@ -516,8 +516,9 @@ namespace KanuControl_40
                 stamper.Close();
                 MessageBox.Show("File: " + OutputFileName + " erzeugt.");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             // The stamper leaves its file stream open.
             fs.Close();
@@ -529,7 +530,9 @@ namespace KanuControl_40
         {
             try
             {
-                FileStream outStream = File.OpenWrite(filename);
+                // File.Create empties a file that is already there, so nothing of a longer earlier
+                // file is left behind the new content.
+                FileStream outStream = File.Create(filename);
                 ms.WriteTo(outStream);
                 outStream.Flush();
                 outStream.Close();
@@ -599,6 +602,9 @@ namespace KanuControl_40
                 {
                     System.Windows.Forms.MessageBox.Show("Ausgabeverzeichnis muss leer sein! Eventuell KC beenden und neu starten");
                     Fehler = true;
+                    // The open reader and the output file are released, so the files can be deleted.
+                    if (reader != null) reader.Close();
+                    stream.Close();
                     return;
                 }
             }

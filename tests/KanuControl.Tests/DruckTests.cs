@@ -154,6 +154,37 @@ namespace KanuControl_40.Tests
         }
 
         [Fact]
+        public void TageSindDieKalendertageVomErstenBisZumLetztenTag()
+        {
+            // Late in the evening of the 1st to early in the morning of the 5th: five calendar days.
+            Veranstaltung v = GlobalVars.DB.Veranstaltung.Single();
+            v.Ver_Beginn = new DateTime(2026, 7, 1, 22, 0, 0);
+            v.Ver_Ende = new DateTime(2026, 7, 5, 8, 0, 0);
+            GlobalVars.DB.SubmitChanges();
+            SetzeFeld(menue, "TN_AJR", true);
+            Drucke("btn_Antrag_Click");
+            Drucke("btnAbrechnung_Click");
+            Assert.Equal("5", Felder("2026-07-01_FM_Antrag_Sommerfahrt.pdf").GetField("Gesamtzahl_Tage"));
+            Assert.Equal("5", Felder("2026-07-01_AJR_Antrag_Sommerfahrt.pdf").GetField("Gesamtzahl der Tage"));
+            Assert.Equal("5", Felder("2026-07-01_FM_Deckblatt_Sommerfahrt.pdf").GetField("Zahl_gefoerderte_Tage"));
+            Assert.Equal("5", Felder("2026-07-01_AJR_Verwendungsnachweis_Sommerfahrt.pdf").GetField("Gesamtzahl der Tage"));
+        }
+
+        [Fact]
+        public void ReisekostenlisteErsetztEineLaengereDatei()
+        {
+            Drucke("btnRK_Liste_Click");
+            Reisekosten rk = GlobalVars.DB.Reisekosten.Single();
+            rk.Reise_von = "";
+            GlobalVars.DB.Mitfahrer.DeleteAllOnSubmit(GlobalVars.DB.Mitfahrer);
+            GlobalVars.DB.SubmitChanges();
+            Drucke("btnRK_Liste_Click");
+            AcroFields felder = Felder("2026-07-01_RK_Leiter_Lea.pdf");
+            Assert.Equal("", felder.GetField("Name Mitfahrer 1"));
+            Assert.Equal("66,00", felder.GetField("Zwischensumme Fahrtkosten"));
+        }
+
+        [Fact]
         public void Reisekostenliste()
         {
             Drucke("btnRK_Liste_Click");
