@@ -15,11 +15,10 @@ namespace KanuControl_40
             	// unchanged. Null input throws.
             	if (inputDBstring.StartsWith("Data Source", StringComparison.Ordinal))
             	{
-             		// Fixed offset: 13 characters are skipped regardless of spacing, and a shorter
-             		// string throws.
-             		istart =  13;
+             		// The path starts right after the equals sign, whether a space follows it or not.
+             		istart =  inputDBstring.IndexOf("=") + 1;
              		
-            		// Only the first semicolon ends the path. One before position 13 gives a
+            		// Only the first semicolon ends the path. One before the equals sign gives a
             		// negative length and throws.
             		iposit = inputDBstring.IndexOf(";");
             		if (iposit>0)

@@ -170,7 +170,12 @@ namespace KanuControl_40
                     GlobalVars.DB.Person.InsertOnSubmit(person);
                     GlobalVars.DB.Mitglied.InsertAllOnSubmit(mitglieder);
                     MessageBox.Show("Mitglied kann nicht gelöscht werden: " + ex.Message);
+                    mode = "Standard";
                 }
+            }
+            else
+            {
+                mode = "Standard";
             }
             deaktvierenSpeichernButton();
             refreshForm();

@@ -115,6 +115,8 @@ namespace KanuControl_40
                     MessageBox.Show(ex.Message);
                     MessageBox.Show("KanuControl.xml kann nicht geladen werden! => Programmende");
                     KC_close();
+                    // KC_close returns: without the settings nothing below may run.
+                    return;
                 }
                 // IsFirstRun is true on the first start after each install or update, so the
                 // database is chosen again after every new version.

@@ -58,21 +58,17 @@ namespace KanuControl_40
             {
                 // An empty filter text matches every name. Only this unfiltered branch restricts
                 // to Pers_Status == 1.
+                // Persons are compared by ID, so a member who shares the full name of a
+                // participant stays listed. Duplicate names collapse into one list entry, which
+                // AuswahlMitglied hands to one person at a time.
                 var query = from p in GlobalVars.DB.Person
                             where p.NameGesamt.StartsWith(txtFilterMitglieder.Text)
                                   && p.Pers_Vorname.StartsWith(txtFilterVornameMitglieder.Text)
                                   && p.Pers_Status == 1
+                                  && !GlobalVars.DB.Teilnahme.Any(t => t.Pers_ID == p.Pers_ID && t.Ver_ID == GlobalVars.VeranstaltungsID)
                             select p.NameGesamt;
 
-                // The set difference compares NameGesamt strings, not IDs, so a member whose full
-                // name matches any participant of this event is hidden too, and duplicate names
-                // collapse into one list entry.
-                var qNichtTN = query.Except
-                   (from pp in GlobalVars.DB.Person
-                    join t in GlobalVars.DB.Teilnahme
-                    on pp.Pers_ID equals t.Pers_ID
-                    where t.Ver_ID == GlobalVars.VeranstaltungsID
-                    select pp.NameGesamt);
+                var qNichtTN = query.Distinct();
 
 
                 // Count() and the later foreach each run the query against the database.
@@ -119,14 +115,10 @@ namespace KanuControl_40
                                       where m.Verein_ID == iVerein_ID
                                       && p.NameGesamt.StartsWith(txtFilterMitglieder.Text)
                                       && p.Pers_Vorname.StartsWith(txtFilterVornameMitglieder.Text)
+                                      && !GlobalVars.DB.Teilnahme.Any(t => t.Pers_ID == p.Pers_ID && t.Ver_ID == GlobalVars.VeranstaltungsID)
                                       select p.NameGesamt;
 
-                var qNichtTeilnehmer = queryMitglieder.Except
-                    (from pp in GlobalVars.DB.Person
-                     join t in GlobalVars.DB.Teilnahme
-                     on pp.Pers_ID equals t.Pers_ID
-                     where t.Ver_ID == GlobalVars.VeranstaltungsID
-                     select pp.NameGesamt);
+                var qNichtTeilnehmer = queryMitglieder.Distinct();
 
                 iAnzahlNichtTeilnehmer = qNichtTeilnehmer.Count();
 
@@ -322,29 +314,33 @@ namespace KanuControl_40
             //
             var qPerson = from p in GlobalVars.DB.Person
                           where p.NameGesamt == Auswahl
+                                && !GlobalVars.DB.Teilnahme.Any(t => t.Pers_ID == p.Pers_ID && t.Ver_ID == GlobalVars.VeranstaltungsID)
                           select p;
 
             // The event start is turned into text and back at the comparison below, so both
             // conversions use the current culture's date format.
             string sVeranstdatum = Convert.ToString(GlobalVars.DB.Veranstaltung.Single(v => v.Ver_ID == GlobalVars.VeranstaltungsID).Ver_Beginn);
 
-            // If several persons share this full name, each pass overwrites Pers_ID and only the
-            // last one is inserted.
+            // If several persons who do not take part yet share this full name, each pass
+            // overwrites Pers_ID and only the last one is inserted; the name stays in the member
+            // list for the others.
             foreach (var i in qPerson)
             {
                 teilnehmer.Pers_ID = Convert.ToInt32(i.Pers_ID);
 
                 personenID = i.Pers_ID; 
 
-                // Single() throws unless the person has exactly one Mitglied row.
+                // The membership with the highest function counts; a person without a Mitglied row
+                // counts as a plain member.
                 var qMitglied = (from m in GlobalVars.DB.Mitglied
                                 where m.Pers_ID == personenID
-                                select m).Single();
+                                orderby m.Funktion_ID descending
+                                select m).FirstOrDefault();
 
                 // A participant is marked "M" only when Funktion_ID is above 1 and the computed
                 // value is strictly greater than MaximalAlter; with MaximalAlter 26, 27 is marked
                 // and 26 is not. Otherwise Ver_Funktion stays null.
-                if (qMitglied.Funktion_ID > 1)
+                if (qMitglied != null && qMitglied.Funktion_ID > 1)
                 {
                     if( Datumsfunktionen.berechneAlter(Convert.ToDateTime(i.Pers_GebDat),Convert.ToDateTime(sVeranstdatum)) > GlobalVars.MaximalAlter)
                     {
@@ -479,13 +475,14 @@ namespace KanuControl_40
         {
             try
             {
-                // Failures are only written to the console; the callers refresh the form either
-                // way.
+                // A failure is shown, and a new context drops the changes that failed, so the
+                // refresh that the callers make shows what is stored.
                 GlobalVars.DB.SubmitChanges();
             }
             catch (Exception err)
             {
-                Console.WriteLine(err);
+                MessageBox.Show(err.Message);
+                GlobalVars.DB = new KanuControlDB(GlobalVars.connString);
             }
         }
 

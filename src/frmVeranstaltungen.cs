@@ -721,6 +721,7 @@ namespace KanuControl_40
             {
                 MessageBox.Show(" Veranstaltung kann nicht gelöscht werden, da noch " +
                         AnzahlMiteinerBeteiligtenPersonen + " Teilnehmer zugeordnet sind.");
+                mode = "Standard";
             }
             else
             {
@@ -737,6 +738,10 @@ namespace KanuControl_40
  			        GlobalVars.DB.SubmitChanges();
                     if (AnzahlVeranstaltungen == 1)
                         AnzahlVeranstaltungen = 0;
+                }
+                else
+                {
+                    mode = "Standard";
                 }
             }
             deaktvierenSpeichernButton();
@@ -839,6 +844,9 @@ namespace KanuControl_40
                 if (Convert.ToInt64(dauer.Ticks) < 0)
                 {
                     MessageBox.Show("Das Ende der Veranstaltung muss zeitlich nach dem Anfang liegen");
+                    // Nothing is stored: a new context drops what was already changed above.
+                    GlobalVars.DB = new KanuControlDB(GlobalVars.connString);
+                    return;
                 }
                 string name = cbxPerson.SelectedItem.ToString();
 
@@ -911,10 +919,15 @@ namespace KanuControl_40
                 }
                 catch (Exception ex){
                   MessageBox.Show("1008: "+ex.Message);
+                  // The event was not stored: a new context drops it and the other changes above,
+                  // so nothing is queued under an ID it does not have.
+                  GlobalVars.DB = new KanuControlDB(GlobalVars.connString);
+                  return;
                 }
-                // The new event becomes the one in GlobalVars.VeranstaltungsID, whether or not it
-                // was marked active.
-                GlobalVars.VeranstaltungsID = veranstaltung.Ver_ID;
+                // Only an active new event becomes the one in GlobalVars.VeranstaltungsID, so the
+                // next event marked active takes the flag from the really active one.
+                if (veranstaltung.Ver_Aktiv.ToUpper() == "JA")
+                    GlobalVars.VeranstaltungsID = veranstaltung.Ver_ID;
                 if (mode == "Kopieren")
                 {
                     // A copy takes over the planned finance values of the source event and starts
@@ -923,7 +936,7 @@ namespace KanuControl_40
                     Finanzen frrowNew = new Finanzen();
                     Finanzen frrowOld = GlobalVars.DB.Finanzen.SingleOrDefault(v => v.Ver_ID == SelectedVeranstaltungsID) ?? new Finanzen();
 
-                    frrowNew.Ver_ID = GlobalVars.VeranstaltungsID;
+                    frrowNew.Ver_ID = veranstaltung.Ver_ID;
 
                     frrowNew.A_Verpflegung_Plan = frrowOld.A_Verpflegung_Plan;
                     frrowNew.A_Unterkunft_Plan = frrowOld.A_Unterkunft_Plan;
@@ -964,7 +977,7 @@ namespace KanuControl_40
                 // Every new event gets its leader as a participant with function "L"; btnLöschen
                 // relies on this single row.
                 Teilnahme row = new Teilnahme();
-                row.Ver_ID = GlobalVars.VeranstaltungsID;
+                row.Ver_ID = veranstaltung.Ver_ID;
                 row.Pers_ID = Convert.ToInt32(veranstaltung.Leiter_ID);
                 row.Ver_Funktion = "L";
                 row.Beitrag = null;
@@ -1021,6 +1034,9 @@ namespace KanuControl_40
                 if (Convert.ToInt64(dauer.Ticks) < 0)
                 {
                     MessageBox.Show("Das Ende der Veranstaltung muss zeitlich nach dem Anfang liegen");
+                    // Nothing is stored: a new context drops what was already changed above.
+                    GlobalVars.DB = new KanuControlDB(GlobalVars.connString);
+                    return;
                 }
                 string name = cbxPerson.SelectedItem.ToString();
 
@@ -1226,7 +1242,15 @@ namespace KanuControl_40
 
         private void txtPlanWeiblich_Leave(object sender, EventArgs e)
         {
-            txtPlanGesamt.Text = Convert.ToString(Convert.ToInt32(txtPlanMännlich.Text) + Convert.ToInt32(txtPlanWeiblich.Text));
+            // Text that is not a number is left to txtPlanWeiblich_Validating, which follows and
+            // asks for a number.
+            try
+            {
+                txtPlanGesamt.Text = Convert.ToString(Convert.ToInt32(txtPlanMännlich.Text) + Convert.ToInt32(txtPlanWeiblich.Text));
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
@@ -1363,6 +1387,7 @@ namespace KanuControl_40
         {
            frmFinanzen2 f = new frmFinanzen2();
            f.ShowDialog();
+           f.Dispose();
             refreshForm();
         }
 

@@ -130,7 +130,7 @@ namespace KanuControl_40
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (mode == "Neu" || mode == "Ändern")
+            if (mode == "Neu" || mode == "Ändern" || mode == "Kopieren")
             {
                 VereinSpeichern();
             }
@@ -182,6 +182,7 @@ namespace KanuControl_40
             if (AnzahlVereinsMitglieder > 0)
             {
                 MessageBox.Show("Verein kann nicht gelöscht werden, da noch " + AnzahlVereinsMitglieder + " Mitglieder zugeordnet sind.");
+                mode = "Standard";
             }
             else
             {
@@ -191,10 +192,14 @@ namespace KanuControl_40
                     GlobalVars.DB.Verein.DeleteOnSubmit(verein);
                     GlobalVars.DB.SubmitChanges();
                 }
+                else
+                {
+                    mode = "Standard";
+                }
             }
 
             // Buttons are re-enabled and the grid reloaded in every branch, including a refused
-            // delete and a No answer.
+            // delete and a No answer; only after a delete does the selection move to the row above.
             deaktvierenSpeichernButton();
             refreshForm();
         }

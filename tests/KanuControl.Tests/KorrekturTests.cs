@@ -13,6 +13,18 @@ namespace KanuControl_40.Tests
     /// </summary>
     public class KorrekturTests : Umgebung
     {
+        /// <summary>Neu in the events form, filled with a title and the dates and times given.</summary>
+        private static void NeueVeranstaltung(frmVeranstaltungen frm, string titel, bool aktiv, string beginn, string ende)
+        {
+            Klick(frm, "btnNeu_Click");
+            Feld<CheckBox>(frm, "cbxVAktiv").Checked = aktiv;
+            Feld<TextBox>(frm, "txtVTitel").Text = titel;
+            Feld<TextBox>(frm, "txtVBeginn").Text = beginn;
+            Feld<TextBox>(frm, "txtVBeginnUhrZeit").Text = "10:00";
+            Feld<TextBox>(frm, "txtVEnde").Text = ende;
+            Feld<TextBox>(frm, "txtVEndeUhrZeit").Text = "16:00";
+        }
+
         [Fact]
         public void NeueVeranstaltungIstEineFreizeitmassnahme()
         {
@@ -21,12 +33,7 @@ namespace KanuControl_40.Tests
             frmVeranstaltungen frm = Zeige(new frmVeranstaltungen());
             using (new Dialoge())
             {
-                Klick(frm, "btnNeu_Click");
-                Feld<TextBox>(frm, "txtVTitel").Text = "Herbstfahrt";
-                Feld<TextBox>(frm, "txtVBeginn").Text = "01.10.2026";
-                Feld<TextBox>(frm, "txtVBeginnUhrZeit").Text = "10:00";
-                Feld<TextBox>(frm, "txtVEnde").Text = "03.10.2026";
-                Feld<TextBox>(frm, "txtVEndeUhrZeit").Text = "16:00";
+                NeueVeranstaltung(frm, "Herbstfahrt", false, "01.10.2026", "03.10.2026");
                 Klick(frm, "btnSpeichern_Click");
             }
             Veranstaltung neu = GlobalVars.DB.Veranstaltung.Single();
@@ -63,6 +70,65 @@ namespace KanuControl_40.Tests
             Assert.Equal(new[] { "Neu, Nina" }, teilnahmen.Where(t => t.Ver_ID == andere.Ver_ID).Select(t => t.NameGesamt));
             Assert.Equal("L", teilnahmen.Single(t => t.Ver_ID == andere.Ver_ID).Ver_Funktion);
             Assert.Equal(new[] { "Leiter, Lea" }, teilnahmen.Where(t => t.Ver_ID == aktiv.Ver_ID).Select(t => t.NameGesamt));
+        }
+
+        [Fact]
+        public void VeranstaltungMitEndeVorDemBeginnWirdNichtGespeichert()
+        {
+            Verein verein = LegeVereinAn("KCW");
+            LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", verein), verein, true);
+            frmVeranstaltungen frm = Zeige(new frmVeranstaltungen());
+            Dialoge dialoge = new Dialoge();
+            using (dialoge)
+            {
+                Klick(frm, "btnÄndern_Click");
+                Feld<TextBox>(frm, "txtVEnde").Text = "30.06.2026";
+                Klick(frm, "btnSpeichern_Click");
+                Klick(frm, "btnAbbruch_Click");
+                NeueVeranstaltung(frm, "Herbstfahrt", true, "03.10.2026", "01.10.2026");
+                Klick(frm, "btnSpeichern_Click");
+                Klick(frm, "btnAbbruch_Click");
+            }
+
+            Assert.Equal(2, dialoge.Texte.Count(t => t == "Das Ende der Veranstaltung muss zeitlich nach dem Anfang liegen"));
+            Veranstaltung gespeichert = new KanuControlDB(GlobalVars.connString).Veranstaltung.Single();
+            Assert.Equal(new DateTime(2026, 7, 5, 16, 0, 0), gespeichert.Ver_Ende);
+            Assert.Equal("Ja", gespeichert.Ver_Aktiv);
+        }
+
+        [Fact]
+        public void NeueAktiveVeranstaltungLoestDieAktiveAb()
+        {
+            Verein verein = LegeVereinAn("KCW");
+            LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", verein), verein, true);
+            frmVeranstaltungen frm = Zeige(new frmVeranstaltungen());
+            using (new Dialoge())
+            {
+                foreach (string titel in new[] { "Herbstfahrt", "Winterfahrt" })
+                {
+                    NeueVeranstaltung(frm, titel, titel == "Winterfahrt", "01.10.2026", "03.10.2026");
+                    Klick(frm, "btnSpeichern_Click");
+                }
+            }
+
+            Assert.Equal(new[] { "Winterfahrt" }, GlobalVars.DB.Veranstaltung.Where(v => v.Ver_Aktiv.ToUpper() == "JA").Select(v => v.Ver_Titel));
+            Veranstaltung herbst = GlobalVars.DB.Veranstaltung.Single(v => v.Ver_Titel == "Herbstfahrt");
+            Assert.Equal("L", GlobalVars.DB.Teilnahme.Single(t => t.Ver_ID == herbst.Ver_ID).Ver_Funktion);
+        }
+
+        [Fact]
+        public void KopierterVereinWirdMitOkGespeichert()
+        {
+            LegeVereinAn("KCW");
+            frmVereine frm = Zeige(new frmVereine());
+            DataGridView dgv = Feld<DataGridView>(frm, "dgvVereine");
+            dgv.CurrentCell = dgv.Rows[1].Cells["Verein_Kurz"];
+            dgv.Rows[1].Selected = true;
+            Klick(frm, "btnKopieren_Click");
+            Feld<TextBox>(frm, "txtVereinKurz").Text = "KCX";
+            Klick(frm, "btnOK_Click");
+
+            Assert.Equal("Kanu-Club KCW", GlobalVars.DB.Verein.Single(v => v.Verein_Kurz == "KCX").Verein_Name);
         }
 
         [Fact]

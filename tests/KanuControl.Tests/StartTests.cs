@@ -27,6 +27,12 @@ namespace KanuControl_40.Tests
         }
 
         [Fact]
+        public void DatenbankNameFolgtAufDasGleichheitszeichen()
+        {
+            Assert.Equal("/daten/KanuControlDB.sdf", StringFunktionen.extract_DB_Name("Data Source=/daten/KanuControlDB.sdf; Password = geheim"));
+        }
+
+        [Fact]
         public void DreiFalschePasswoerterBeendenDasProgramm()
         {
             new SqlCeEngine(GlobalVars.connString).Compact("Data Source = ; Password = geheim");

@@ -63,5 +63,28 @@ namespace KanuControl_40.Tests
             Assert.Equal(new[] { "Wirklich alle löschen?", "Der Leiter der Veranstaltung kann nicht gelöscht werden!" }, dialoge.Texte);
             Assert.Equal(new[] { "Leiter, Lea" }, Liste(frm, "lbxTeilnehmer"));
         }
+
+        [Fact]
+        public void PersonenOhneMitgliedschaftOderMitGleichemNamenWerdenTeilnehmer()
+        {
+            Verein kcw = LegeVereinAn("KCW");
+            Veranstaltung v = LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Leiter", "Lea", new DateTime(1980, 1, 1), "w", kcw), kcw, true);
+            GlobalVars.DB.Person.InsertOnSubmit(new Person { Pers_Name = "Ohne", Pers_Vorname = "Otto", NameGesamt = "Ohne, Otto",
+                Pers_GebDat = new DateTime(2011, 6, 1), Pers_Sex = "m", Pers_Status = 1 });
+            GlobalVars.DB.SubmitChanges();
+            LegePersonAn("Meier", "Max", new DateTime(2012, 5, 1), "m", kcw);
+            LegePersonAn("Meier", "Max", new DateTime(2010, 3, 1), "m", kcw);
+
+            frmTeilnehmer frm = Zeige(new frmTeilnehmer());
+            Markiere(frm, "lbxMitglieder", "Ohne, Otto");
+            Markiere(frm, "lbxMitglieder", "Meier, Max");
+            Klick(frm, "btnAuswahlTeilnehmer_Click");
+            Assert.Equal(new[] { "Meier, Max" }, Liste(frm, "lbxMitglieder"));
+            Markiere(frm, "lbxMitglieder", "Meier, Max");
+            Klick(frm, "btnAuswahlTeilnehmer_Click");
+
+            Assert.Empty(Liste(frm, "lbxMitglieder"));
+            Assert.Equal(4, GlobalVars.DB.Teilnahme.Where(t => t.Ver_ID == v.Ver_ID).Select(t => t.Pers_ID).Distinct().Count());
+        }
     }
 }
