@@ -79,5 +79,28 @@ namespace KanuControl_40.Tests
             Assert.False(menue.IsDisposed);
             Assert.False(new SqlCeEngine("Data Source = " + Datenbank + "; Password = ").Verify());
         }
+
+        [Fact]
+        public void AlteDatenbankWirdInEinemStartAufDenNeuestenStandGebracht()
+        {
+            // A 1.2.0 database: without the 1.3.0 and 1.3.1 tables and columns and their version rows.
+            using (SqlCeConnection con = new SqlCeConnection(GlobalVars.connString))
+            {
+                con.Open();
+                foreach (string sql in new[] { "DROP TABLE Mitfahrer", "DROP TABLE Reisekosten", "ALTER TABLE Verein DROP COLUMN Verein_Logo",
+                    "ALTER TABLE Person DROP COLUMN Pers_Bank", "ALTER TABLE Person DROP COLUMN Pers_IBAN", "ALTER TABLE Person DROP COLUMN Pers_BIC",
+                    "DELETE FROM tblDB_Version WHERE DB_Version IN ('1.3.0', '1.3.1')" })
+                    new SqlCeCommand(sql, con).ExecuteNonQuery();
+            }
+
+            Dialoge dialoge = new Dialoge(Dialoge.Passwort(""));
+            using (dialoge) Zeige(new frmStartMenue());
+
+            Assert.Contains("Datenbank auf Version 1.3.0 aktualisiert", dialoge.Texte);
+            Assert.Contains("Datenbank auf Version 1.3.1 aktualisiert", dialoge.Texte);
+            Assert.Contains("1.3.1", GlobalVars.DB.TblDB_Version.Select(d => d.DB_Version).ToList());
+            Assert.Equal(0, GlobalVars.DB.Reisekosten.Count());
+            Assert.Equal(0, GlobalVars.DB.Person.Count(p => p.Pers_Bank != null));
+        }
     }
 }

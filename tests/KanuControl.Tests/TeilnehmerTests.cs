@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using iTextSharp.text.pdf;
 using Xunit;
 
 namespace KanuControl_40.Tests
@@ -85,6 +87,27 @@ namespace KanuControl_40.Tests
 
             Assert.Empty(Liste(frm, "lbxMitglieder"));
             Assert.Equal(4, GlobalVars.DB.Teilnahme.Where(t => t.Ver_ID == v.Ver_ID).Select(t => t.Pers_ID).Distinct().Count());
+        }
+
+        [Fact]
+        public void TeilnehmerlisteBrichtAlle20TeilnehmerUm()
+        {
+            Verein verein = LegeVereinAn("KCW");
+            Veranstaltung v = LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Aaron", "A", new DateTime(1980, 1, 1), "m", verein), verein, true);
+            SchreibeKonfiguration(true, true);
+            for (int i = 1; i <= 59; i++) NimmTeil(v, LegePersonAn("Teilnehmer" + i.ToString("00"), "T", new DateTime(2012, 1, 1), "w", verein));
+            frmStartMenue menue = StarteMenue();
+            SetzeFeld(menue, "AusgabeVerzeichnis", Ordner + "/");
+            SetzeFeld(menue, "AusgabeVerzeichnisGewaehlt", true);
+            using (new Dialoge(Dialoge.Ja)) Klick(menue, "btnTeilnehmerliste_Click");
+
+            AcroFields seite3 = new PdfReader(Path.Combine(Ordner, "2026-07-01_3_TN_Liste_KJNRW_Sommerfahrt.pdf")).AcroFields;
+            Assert.Equal("3", seite3.GetField("Seiten"));
+            Assert.Equal("41", seite3.GetField("lfdNrRow1"));
+            Assert.Equal("Teilnehmer40, T", seite3.GetField("Name VornameRow1"));
+            Assert.Equal("46", seite3.GetField("lfdNrRow6"));
+            // 60 fill 3 KJNRW sheets of 20 and 4 AJR sheets of 15, with no empty sheet after them.
+            Assert.Equal(7, Directory.GetFiles(Ordner, "*.pdf").Length);
         }
     }
 }

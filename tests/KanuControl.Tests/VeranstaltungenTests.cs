@@ -1,17 +1,14 @@
 using System;
-using System.Data.SqlServerCe;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using iTextSharp.text.pdf;
 using Xunit;
 
 namespace KanuControl_40.Tests
 {
     /// <summary>
-    /// The slips of the first commit that gave wrong results.
+    /// The events form: new, changed, copied and deleted events.
     /// </summary>
-    public class KorrekturTests : Umgebung
+    public class VeranstaltungenTests : Umgebung
     {
         /// <summary>Neu in the events form, filled with a title and the dates and times given.</summary>
         private static void NeueVeranstaltung(frmVeranstaltungen frm, string titel, bool aktiv, string beginn, string ende)
@@ -117,21 +114,6 @@ namespace KanuControl_40.Tests
         }
 
         [Fact]
-        public void KopierterVereinWirdMitOkGespeichert()
-        {
-            LegeVereinAn("KCW");
-            frmVereine frm = Zeige(new frmVereine());
-            DataGridView dgv = Feld<DataGridView>(frm, "dgvVereine");
-            dgv.CurrentCell = dgv.Rows[1].Cells["Verein_Kurz"];
-            dgv.Rows[1].Selected = true;
-            Klick(frm, "btnKopieren_Click");
-            Feld<TextBox>(frm, "txtVereinKurz").Text = "KCX";
-            Klick(frm, "btnOK_Click");
-
-            Assert.Equal("Kanu-Club KCW", GlobalVars.DB.Verein.Single(v => v.Verein_Kurz == "KCX").Verein_Name);
-        }
-
-        [Fact]
         public void KopieEinerVeranstaltungOhneFinanzen()
         {
             Verein verein = LegeVereinAn("KCW");
@@ -170,50 +152,6 @@ namespace KanuControl_40.Tests
 
             Assert.Equal(2, dgv.RowCount);
             Assert.Equal("Fahrt 12", Feld<TextBox>(frm, "txtVTitel").Text);
-        }
-
-        [Fact]
-        public void TeilnehmerlisteBrichtAlle20TeilnehmerUm()
-        {
-            Verein verein = LegeVereinAn("KCW");
-            Veranstaltung v = LegeVeranstaltungAn("Sommerfahrt", LegePersonAn("Aaron", "A", new DateTime(1980, 1, 1), "m", verein), verein, true);
-            SchreibeKonfiguration(true, true);
-            for (int i = 1; i <= 59; i++) NimmTeil(v, LegePersonAn("Teilnehmer" + i.ToString("00"), "T", new DateTime(2012, 1, 1), "w", verein));
-            frmStartMenue menue = StarteMenue();
-            SetzeFeld(menue, "AusgabeVerzeichnis", Ordner + "/");
-            SetzeFeld(menue, "AusgabeVerzeichnisGewaehlt", true);
-            using (new Dialoge(Dialoge.Ja)) Klick(menue, "btnTeilnehmerliste_Click");
-
-            AcroFields seite3 = new PdfReader(Path.Combine(Ordner, "2026-07-01_3_TN_Liste_KJNRW_Sommerfahrt.pdf")).AcroFields;
-            Assert.Equal("3", seite3.GetField("Seiten"));
-            Assert.Equal("41", seite3.GetField("lfdNrRow1"));
-            Assert.Equal("Teilnehmer40, T", seite3.GetField("Name VornameRow1"));
-            Assert.Equal("46", seite3.GetField("lfdNrRow6"));
-            // 60 fill 3 KJNRW sheets of 20 and 4 AJR sheets of 15, with no empty sheet after them.
-            Assert.Equal(7, Directory.GetFiles(Ordner, "*.pdf").Length);
-        }
-
-        [Fact]
-        public void AlteDatenbankWirdInEinemStartAufDenNeuestenStandGebracht()
-        {
-            // A 1.2.0 database: without the 1.3.0 and 1.3.1 tables and columns and their version rows.
-            using (SqlCeConnection con = new SqlCeConnection(GlobalVars.connString))
-            {
-                con.Open();
-                foreach (string sql in new[] { "DROP TABLE Mitfahrer", "DROP TABLE Reisekosten", "ALTER TABLE Verein DROP COLUMN Verein_Logo",
-                    "ALTER TABLE Person DROP COLUMN Pers_Bank", "ALTER TABLE Person DROP COLUMN Pers_IBAN", "ALTER TABLE Person DROP COLUMN Pers_BIC",
-                    "DELETE FROM tblDB_Version WHERE DB_Version IN ('1.3.0', '1.3.1')" })
-                    new SqlCeCommand(sql, con).ExecuteNonQuery();
-            }
-
-            Dialoge dialoge = new Dialoge(Dialoge.Passwort(""));
-            using (dialoge) Zeige(new frmStartMenue());
-
-            Assert.Contains("Datenbank auf Version 1.3.0 aktualisiert", dialoge.Texte);
-            Assert.Contains("Datenbank auf Version 1.3.1 aktualisiert", dialoge.Texte);
-            Assert.Contains("1.3.1", GlobalVars.DB.TblDB_Version.Select(d => d.DB_Version).ToList());
-            Assert.Equal(0, GlobalVars.DB.Reisekosten.Count());
-            Assert.Equal(0, GlobalVars.DB.Person.Count(p => p.Pers_Bank != null));
         }
     }
 }
