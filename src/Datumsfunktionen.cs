@@ -44,69 +44,67 @@ namespace KanuControl_40
             int i = 5;
             // Row 0 holds ages 5 to 27, row 1 counts "W" and row 2 everyone else. Column 0 means 5
             // and under, and column 22 means 27 and over.
-            int[,] ii = new int[3, 23];
+            int[,] verteilung = new int[3, 23];
             for (int j = 0; j < 23; j++)
             {
-                ii[0, j] = i; // Alter
+                verteilung[0, j] = i; // Alter
                 i++;
             }
             int age;
-            var anzahl =
+            var teilnehmer =
                 from p in GlobalVars.DB.Person
                 join t in GlobalVars.DB.Teilnahme on p.Pers_ID equals t.Pers_ID
                 where t.Ver_ID == VerID
                 select p;
-            anzahl.Count();
-
-            foreach (var p in anzahl)
+            foreach (var p in teilnehmer)
             {
                 age = berechneAlter(System.Convert.ToDateTime(p.Pers_GebDat), stichtag);
                 // Columns 1 to 21 hold exact ages 6 to 26. Each person is counted once, because
                 // every branch ends with break.
                 for (int j = 1; j < 22; j++)
                 {
-                    if (age >= ii[0, 22])
+                    if (age >= verteilung[0, 22])
                     { // Alter >= 27 Jahre
                         if (System.Convert.ToString(p.Pers_Sex).ToUpper() == "W")
                         {
-                            ii[1, 22]++;
+                            verteilung[1, 22]++;
                             break;
                         }
                         else
                         {
-                            ii[2, 22]++;
+                            verteilung[2, 22]++;
                             break;
                         }
                     }
-                    if (age == ii[0, j])
+                    if (age == verteilung[0, j])
                     { //Alter = xx Jahre
                         if (System.Convert.ToString(p.Pers_Sex).ToUpper() == "W")
                         {
-                            ii[1, j]++;
+                            verteilung[1, j]++;
                             break;
                         }
                         else
                         {
-                            ii[2, j]++;
+                            verteilung[2, j]++;
                             break;
                         }
                     }
-                    if (age <= ii[0, 0])
+                    if (age <= verteilung[0, 0])
                     { //Alter <= 5 Jahre
                         if (System.Convert.ToString(p.Pers_Sex).ToUpper() == "W")
                         {
-                            ii[1, 0]++;
+                            verteilung[1, 0]++;
                             break;
                         }
                         else
                         {
-                            ii[2, 0]++;
+                            verteilung[2, 0]++;
                             break;
                         }
                     }
                 }
             }
-            return ii;
+            return verteilung;
         }
         #endregion
     }
