@@ -14,7 +14,6 @@ namespace KanuControl_40
             if (AusgabeVerzeichnisGewaehlt == false)
                 return;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            int export_typ = 0;
             string InputFileName = KC_Resources + @"\KJNRW_Erhebungsbogen_Formular.pdf";
             string OutputFileName = @AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_Erhebungsbogen_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(InputFileName);
@@ -26,11 +25,11 @@ namespace KanuControl_40
             Veranstaltung v = (from veranst in GlobalVars.DB.Veranstaltung
                                where veranst.Ver_ID == GlobalVars.VeranstaltungsID
                                select veranst).Single();
-            export_typ = Convert.ToInt32(v.LJP_Pos_ID);
+            int Ver_PosID = Convert.ToInt32(v.LJP_Pos_ID);
             fields.SetField("Rechtsform des Tägers", "Gemeinnützger Verein");
             fields.SetField("ehrenamtlich tätige Personen", "Ja");
 
-            switch (export_typ)
+            switch (Ver_PosID)
             {
                 // in der Tabelle LJP_POS_ID werden Positionen gehalten (1- Großveranstaltung; 2- Bildungsmaßnahme, 3- Fahrt mit Übernachtung, 4- Fahrt ohne Übernachtung, 5- Qualifizierungsveranstaltung)
                 // 1 für Großveranstaltung
@@ -64,24 +63,24 @@ namespace KanuControl_40
             fields.SetField("Kurzname des Angebots", Convert.ToString(GlobalVars.VeranstaltungsTitel));
 
             string datum1 = Convert.ToDateTime(v.Ver_Beginn).ToString("dd.MM.yyyy");
-            fields.SetField("Begin/ Datum TT/MM/JJJJ", Convert.ToString(datum1));
+            fields.SetField("Begin/ Datum TT/MM/JJJJ", datum1);
             string datum2 = Convert.ToDateTime(v.Ver_Ende).ToString("dd.MM.yyyy");
             try
             {
-                fields.SetField("Ende/ Datum TT/MM/JJJJ", Convert.ToString(datum2));
+                fields.SetField("Ende/ Datum TT/MM/JJJJ", datum2);
             }
             catch { }
 
-            DateTime elem0 = Convert.ToDateTime(v.Ver_Beginn);
-            DateTime elem1 = Convert.ToDateTime(v.Ver_Ende);
-            TimeSpan x = new TimeSpan(elem1.Ticks - elem0.Ticks);
-            int nuer = x.Days;
-            elem1 = elem1.AddDays(1);
-            TimeSpan y = new TimeSpan(elem1.Ticks - elem0.Ticks);
-            int nudt = y.Days;
+            DateTime beginn = Convert.ToDateTime(v.Ver_Beginn);
+            DateTime ende = Convert.ToDateTime(v.Ver_Ende);
+            TimeSpan dauer = new TimeSpan(ende.Ticks - beginn.Ticks);
+            int anzahlUebernachtungen = dauer.Days;
+            ende = ende.AddDays(1);
+            TimeSpan dauerMitLetztemTag = new TimeSpan(ende.Ticks - beginn.Ticks);
+            int anzahlTage = dauerMitLetztemTag.Days;
 
-            fields.SetField("Anzahl Veranstaltungstage", Convert.ToString(nudt));
-            fields.SetField("Anzahl Übernachtungen", Convert.ToString(nuer));
+            fields.SetField("Anzahl Veranstaltungstage", Convert.ToString(anzahlTage));
+            fields.SetField("Anzahl Übernachtungen", Convert.ToString(anzahlUebernachtungen));
             if (v.Ver_Land.ToUpper() == "DEUTSCHLAND" || v.Ver_Land.ToUpper() == "D" || v.Ver_Land.ToUpper() == "DE")
             {
                 // hack , in einem LWL PDF geht über 10 Stellen nicht rein, deswegen hier try
@@ -102,7 +101,7 @@ namespace KanuControl_40
                 // hack , in einem LWL PDF geht über 10 Stellen nicht rein, deswegen hier try
                 try
                 {
-                    fields.SetField("Postleitzahl des gewöhnlichen Durchführungsortes", Convert.ToString("11111"));
+                    fields.SetField("Postleitzahl des gewöhnlichen Durchführungsortes", "11111");
                 }
                 catch { }
                 try
@@ -615,7 +614,7 @@ namespace KanuControl_40
         private void btnFinanzen_Click(object sender, EventArgs e)
         {
             frmFinanzen2 frm = new frmFinanzen2();
-            DialogResult result = frm.ShowDialog();
+            frm.ShowDialog();
         }
     }
 }
