@@ -13,23 +13,22 @@ namespace KanuControl_40
     {
         private void Antrag_AJR()
         {
-            string v = string.Empty;
+            string vorlage = string.Empty;
             string Ausgabedatei = string.Empty;
 
             // Single() throws if no event or more than one event has this ID.
             var veranstaltung = (from ver in GlobalVars.DB.Veranstaltung
                                  where ver.Ver_ID == GlobalVars.VeranstaltungsID
                                  select ver).Single();
-            Convert.ToInt32(veranstaltung.LJP_Pos_ID);
 
-            v = KC_Resources + @"\AJR_Antrag_Formular.pdf";
+            vorlage = KC_Resources + @"\AJR_Antrag_Formular.pdf";
             // AusgabeVerzeichnis is used as it stands and must already end with a backslash, as
             // AusgabeVerzeichnisWaehlen leaves it.
             Ausgabedatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_AJR_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             // FileMode.Create overwrites an application from an earlier run with the same date and
             // title.
             FileStream ausgabeStream = new FileStream(Ausgabedatei, FileMode.Create);
-            PdfStamper stamper = new PdfStamper(new PdfReader(v), ausgabeStream);
+            PdfStamper stamper = new PdfStamper(new PdfReader(vorlage), ausgabeStream);
             AcroFields s = stamper.AcroFields;
             s.SetField("von", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("dd.MM.yy"));
             s.SetField("Beginn Uhrzeit", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("HH:mm"));
@@ -108,9 +107,8 @@ namespace KanuControl_40
                 s.SetField("PLZ/Ort der Leitung", Convert.ToString(person.Pers_PLZ) + " " + Convert.ToString(person.Pers_Ort));
                 s.SetField("Festnetz Leitung", Convert.ToString(person.Pers_TelP));
                 s.SetField("mobil Leitung", Convert.ToString(person.Pers_TelM));
-                DateTime t = DateTime.Now;
                 // Place is the leader's town and the date is today's, not the event date.
-                s.SetField("Ort, Datum", Convert.ToString(person.Pers_Ort) + ", " + t.ToString("dd.MM.yyyy"));
+                s.SetField("Ort, Datum", Convert.ToString(person.Pers_Ort) + ", " + DateTime.Now.ToString("dd.MM.yyyy"));
 
             }
 
@@ -168,10 +166,9 @@ namespace KanuControl_40
         private void TNListeAJR()
         {
 
-            string v = String.Empty;
+            string vorlage = String.Empty;
             string Ausgabedatei = String.Empty;
             List<string> Dateiliste = new List<string> { };
-            Dateiliste.Clear();
             var tStart = new DateTime(GlobalVars.VeranstDatum.Year, 1, 1);
 
 
@@ -181,7 +178,7 @@ namespace KanuControl_40
 
 
 
-            v = KC_Resources + @"\AJR_TN_Formular.pdf";
+            vorlage = KC_Resources + @"\AJR_TN_Formular.pdf";
 
 
 
@@ -198,19 +195,19 @@ namespace KanuControl_40
 
 
 
-            int MaxAnzTNLederAJR = 15;
-            int tNAnzahlLederAJR = MaxAnzTNLederAJR;  // bis zu 15 Teilnehmer/innen leserlich auf dem Leer"-"Formular
+            int tnGrenze = 15;
+            int tnProBlatt = tnGrenze;  // bis zu 15 Teilnehmer/innen leserlich auf dem Leer"-"Formular
 
             // Number of sheets: 31 participants / 15 rounds up to 3. Count() runs the query once
             // here and it runs again in the loop below.
-            int TNAnzahlLederAJR = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(ausgabeDTN_AJR.Count()) / Convert.ToDouble(MaxAnzTNLederAJR)));
+            int anzSeiten = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(ausgabeDTN_AJR.Count()) / Convert.ToDouble(tnGrenze)));
 
 
             int tZähler = 1;
             int TNZähler = 1;
-            int AnzTitelDPSG = 0;
+            int zeileAufBlatt = 0;
 
-            string NameDPSGAlt = string.Empty;
+            string letztesFeld = string.Empty;
 
 
             // Each sheet gets its own file, numbered 1, 2, 3 in the name.
@@ -219,40 +216,40 @@ namespace KanuControl_40
             GlobalVars.targetDatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             // The first sheet is created even when nobody takes part.
             FileStream streamAJR = new FileStream(Ausgabedatei, FileMode.Create);
-            PdfStamper stamperAJR = new PdfStamper(new PdfReader(v), streamAJR);
+            PdfStamper stamperAJR = new PdfStamper(new PdfReader(vorlage), streamAJR);
             AcroFields formFieldsAJR = stamperAJR.AcroFields;
             Dateiliste.Add(Ausgabedatei);
 
-            StammdatenTN_AJR(TNZähler, TNAnzahlLederAJR, formFieldsAJR);
+            StammdatenTN_AJR(TNZähler, anzSeiten, formFieldsAJR);
 
 
-            // tZähler runs over all participants, and MaxAnzTNLederAJR is the limit for the
+            // tZähler runs over all participants, and tnGrenze is the limit for the
             // current sheet: 15, then 30, 45.
             foreach (Person p in ausgabeDTN_AJR)
             {
-                AnzTitelDPSG++;
-                // NameDPSGAlt is carried from person to person and is not reset between sheets.
-                NameDPSGAlt = TeilN_AJR(tStart, tZähler, AnzTitelDPSG, NameDPSGAlt, formFieldsAJR, p);
+                zeileAufBlatt++;
+                // letztesFeld is carried from person to person and is not reset between sheets.
+                letztesFeld = TeilN_AJR(tStart, tZähler, zeileAufBlatt, letztesFeld, formFieldsAJR, p);
                 tZähler++;
 
                 // Passing the limit closes the full sheet and, when another participant follows,
                 // opens the next one.
-                if (tZähler > MaxAnzTNLederAJR && TNZähler < TNAnzahlLederAJR)
+                if (tZähler > tnGrenze && TNZähler < anzSeiten)
                 {
                     flattenFormAndClose(Ausgabedatei, stamperAJR, streamAJR);   // flatten the form
 
                     if (GlobalVars.enableFieldsforEditing)
                         MessageBox.Show("File: " + Ausgabedatei + " erzeugt.");
-                    // AnzTitelDPSG counts positions on the current sheet only, 1 to 15.
-                    AnzTitelDPSG = 0;
+                    // zeileAufBlatt counts positions on the current sheet only, 1 to 15.
+                    zeileAufBlatt = 0;
                     TNZähler++;
-                    MaxAnzTNLederAJR = MaxAnzTNLederAJR + tNAnzahlLederAJR;
+                    tnGrenze = tnGrenze + tnProBlatt;
                     Ausgabedatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(TNZähler) + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     streamAJR = new FileStream(Ausgabedatei, FileMode.Create);
-                    stamperAJR = new PdfStamper(new PdfReader(v), streamAJR);
+                    stamperAJR = new PdfStamper(new PdfReader(vorlage), streamAJR);
                     formFieldsAJR = stamperAJR.AcroFields;
                     Dateiliste.Add(Ausgabedatei);
-                    StammdatenTN_AJR(TNZähler, TNAnzahlLederAJR, formFieldsAJR);
+                    StammdatenTN_AJR(TNZähler, anzSeiten, formFieldsAJR);
                 }
             }
             // The last sheet's stamper is still open here and is closed together with the list of

@@ -113,8 +113,6 @@ namespace KanuControl_40
             int Ver_PosID = 0;
             string FKT = string.Empty;
             List<string> pdflist = new List<string>();
-            
-            pdflist.Clear();
 
             // Ages are computed against January 1 of the event's year, not the event start.
             DateTime VeranstStart = new DateTime(GlobalVars.VeranstDatum.Year, 1, 1);
@@ -161,11 +159,11 @@ namespace KanuControl_40
 
             // Page count for the "Seiten" field, rounded up. For example, 45 participants gives
             // ceiling(45 / 20.0) = 3, and 0 participants gives 0.
-            int maxRow = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(q.Count()) / Convert.ToDouble(20)));
-            int number = 20;
+            int anzSeiten = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(q.Count()) / 20.0));
+            int tnGrenze = 20;
             int tnCnt = 1;
             int DateiNr = 1;
-            int pageCnt = 0;
+            int zeileAufBlatt = 0;
             string TeilN_Feld = string.Empty;
             // Each page goes to its own file, numbered by DateiNr. For example, the second page
             // becomes "<date>_2_TN_Liste_KJNRW_<Titel>.pdf". The merged target in
@@ -181,31 +179,31 @@ namespace KanuControl_40
             AcroFields pdfFormFields = pdfStamper.AcroFields;
             pdfFormFields.SetField("Art der Maßnahme", FKT);
 
-            StammdatenTN_KVNRW(DateiNr, maxRow, pdfFormFields);
+            StammdatenTN_KVNRW(DateiNr, anzSeiten, pdfFormFields);
 
             foreach (Person p in q)
             {
-                pageCnt++;
-                TeilN_Feld = TN_KVNRW(VeranstStart, tnCnt, pageCnt, TeilN_Feld, pdfFormFields, p);
+                zeileAufBlatt++;
+                TeilN_Feld = TN_KVNRW(VeranstStart, tnCnt, zeileAufBlatt, TeilN_Feld, pdfFormFields, p);
                 tnCnt = tnCnt + 1;
                 // tnCnt is the running number written into lfdNr and runs on across files, as in
-                // the AJR list. pageCnt is the row index in the form's field names and restarts
-                // when a new file begins, and the threshold "number" grows by 20 at each split.
-                // A new file is opened only while fewer than maxRow exist, that is when another
+                // the AJR list. zeileAufBlatt is the row index in the form's field names and restarts
+                // when a new file begins, and the threshold tnGrenze grows by 20 at each split.
+                // A new file is opened only while fewer than anzSeiten exist, that is when another
                 // participant follows.
-                if (tnCnt > number && DateiNr < maxRow)
+                if (tnCnt > tnGrenze && DateiNr < anzSeiten)
                 {
                     flattenFormAndClose(PDFFilePath, pdfStamper, pdfStream);
 
-                    pageCnt = 0;
+                    zeileAufBlatt = 0;
                     DateiNr = DateiNr + 1;
-                    number = number + 20;
+                    tnGrenze = tnGrenze + 20;
                     PDFFilePath = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(DateiNr) + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     pdfStream = new FileStream(PDFFilePath, FileMode.Create);
                     pdfStamper = new PdfStamper(new PdfReader(TemplatePath), pdfStream);
                     pdfFormFields = pdfStamper.AcroFields;
                     pdflist.Add(PDFFilePath);
-                    StammdatenTN_KVNRW(DateiNr, maxRow, pdfFormFields);
+                    StammdatenTN_KVNRW(DateiNr, anzSeiten, pdfFormFields);
                 }
             }
             // The last open stamper is closed here rather than in the loop, so the merge step runs
@@ -336,7 +334,6 @@ namespace KanuControl_40
             Veranstaltung vran = (from v in GlobalVars.DB.Veranstaltung where v.Ver_ID == GlobalVars.VeranstaltungsID select v).Single();
             pdfFormFields.SetField("Titel der Maßnahme", Convert.ToString(GlobalVars.VeranstaltungsTitel));
 
-            int Ver_PosID = Convert.ToInt32(vran.LJP_Pos_ID);
             {
                 IQueryable<Verein> vereins = from verein in GlobalVars.DB.Verein where verein.Verein_ID == vran.Verein_ID select verein;
                 foreach (Verein verein in vereins)
@@ -349,9 +346,8 @@ namespace KanuControl_40
             pdfFormFields.SetField("Dauer", Convert.ToDateTime(vran.Ver_Beginn).ToString("d") + " - " + Convert.ToDateTime(vran.Ver_Ende).ToString("d"));
             GlobalVars.VeranstDatumEnde = Convert.ToDateTime(vran.Ver_Ende);
             pdfFormFields.SetField("in (Ort/Land)", Convert.ToString(vran.Ver_Ort) + ", " + Convert.ToString(vran.Ver_Land));
-            DateTime moff = DateTime.Now;
             // The signature date is the moment of generation, not the event date.
-            pdfFormFields.SetField("Ort/ Datum", Convert.ToString(vran.Ver_Ort) + ", " + moff.ToString("dd.MM.yyyy"));
+            pdfFormFields.SetField("Ort/ Datum", Convert.ToString(vran.Ver_Ort) + ", " + DateTime.Now.ToString("dd.MM.yyyy"));
         }
 
         /// <summary>
@@ -365,9 +361,6 @@ namespace KanuControl_40
             Veranstaltung vran = (from v in GlobalVars.DB.Veranstaltung where v.Ver_ID == GlobalVars.VeranstaltungsID select v).Single();
             pdfFormFields.SetField("Name der Maßnahme", Convert.ToString(GlobalVars.VeranstaltungsTitel));
 
-            {
-                IQueryable<Verein> vereins = from verein in GlobalVars.DB.Verein where verein.Verein_ID == vran.Verein_ID select verein;
-            }
             pdfFormFields.SetField("Dauer", Convert.ToDateTime(vran.Ver_Beginn).ToString("d") + " - " + Convert.ToDateTime(vran.Ver_Ende).ToString("d"));
             pdfFormFields.SetField("Ort", Convert.ToString(vran.Ver_Ort));
             pdfFormFields.SetField("Land", Convert.ToString(vran.Ver_Land));
