@@ -59,7 +59,7 @@ namespace KanuControl_40
             var SGname = string.Empty;
 
             // Single() throws if the current event id matches no row or more than one.
-            var query = (from v in GlobalVars.DB.Veranstaltung where v.Ver_ID == GlobalVars.VeranstaltungsID select v).Single();
+            var veranstaltung = (from v in GlobalVars.DB.Veranstaltung where v.Ver_ID == GlobalVars.VeranstaltungsID select v).Single();
             // SG-Tabellen
             var querySG = (from ss in GlobalVars.DB.Verein
                            join vv in GlobalVars.DB.Veranstaltung on (int?)ss.Verein_ID equals vv.Verein_ID
@@ -81,14 +81,14 @@ namespace KanuControl_40
                 sFileOut = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_RK_" + item.Pers_Name + "_" + item.Pers_Vorname + ".pdf";
                 oHelperRK.SetPDFFieldValueInPdfDocument("Veranstaltung", Convert.ToString(GlobalVars.VeranstaltungsTitel));
                 oHelperRK.SetPDFFieldValueInPdfDocument("Veranstalter", SGname);
-                oHelperRK.SetPDFFieldValueInPdfDocument("Beginn der Reise/ Datum", Convert.ToDateTime(query.Ver_Beginn).ToString("dd.MM.yyyy"));
-                oHelperRK.SetPDFFieldValueInPdfDocument("Ende der Reise/ Datum", Convert.ToDateTime(query.Ver_Ende).ToString("dd.MM.yyyy"));
-                oHelperRK.SetPDFFieldValueInPdfDocument("Beginn der Reise/ Uhrzeit", Convert.ToDateTime(query.Ver_Beginn).ToString("HH:mm"));
-                oHelperRK.SetPDFFieldValueInPdfDocument("Ende der Reise/ Uhrzeit", Convert.ToDateTime(query.Ver_Ende).ToString("HH:mm"));
+                oHelperRK.SetPDFFieldValueInPdfDocument("Beginn der Reise/ Datum", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("dd.MM.yyyy"));
+                oHelperRK.SetPDFFieldValueInPdfDocument("Ende der Reise/ Datum", Convert.ToDateTime(veranstaltung.Ver_Ende).ToString("dd.MM.yyyy"));
+                oHelperRK.SetPDFFieldValueInPdfDocument("Beginn der Reise/ Uhrzeit", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("HH:mm"));
+                oHelperRK.SetPDFFieldValueInPdfDocument("Ende der Reise/ Uhrzeit", Convert.ToDateTime(veranstaltung.Ver_Ende).ToString("HH:mm"));
                 oHelperRK.SetPDFFieldValueInPdfDocument("Fahrer", Convert.ToString(item.NameGesamt));
                 oHelperRK.SetPDFFieldValueInPdfDocument("Anschrift Strasse", Convert.ToString(item.Pers_Strasse));
                 oHelperRK.SetPDFFieldValueInPdfDocument("Anschrift PLZ-Ort", Convert.ToString(item.Pers_PLZ) + " " + item.Pers_Ort);
-                oHelperRK.SetPDFFieldValueInPdfDocument("Reise nach", Convert.ToString(query.Ver_Ort));
+                oHelperRK.SetPDFFieldValueInPdfDocument("Reise nach", Convert.ToString(veranstaltung.Ver_Ort));
                 oHelperRK.SetPDFFieldValueInPdfDocument("Reise von", Convert.ToString(item.Reise_von));
                 oHelperRK.SetPDFFieldValueInPdfDocument("km hin und rück", Convert.ToString(item.Km_Fahrer));
                 int km = 0;
@@ -112,19 +112,14 @@ namespace KanuControl_40
 
 
 
-                var prodQueryHelper = from pe in GlobalVars.DB.Mitfahrer
-                                      join m in GlobalVars.DB.Person on pe.Pers_ID equals m.Pers_ID
-                                      where item.RK_ID == pe.RK_ID
-                                      select new
-                                      {
-                                          m.NameGesamt,
-                                          pe.Km_Mitfahrer
-                                      };
-
-
-                var prodQuery = from pe in prodQueryHelper
-                                select new { NameGesamt = pe.NameGesamt, Km_Mitfahrer = pe.Km_Mitfahrer };
-
+                var mitfahrer = from pe in GlobalVars.DB.Mitfahrer
+                                join m in GlobalVars.DB.Person on pe.Pers_ID equals m.Pers_ID
+                                where item.RK_ID == pe.RK_ID
+                                select new
+                                {
+                                    m.NameGesamt,
+                                    pe.Km_Mitfahrer
+                                };
 
                 // The arrays live outside the driver loop and must be cleared for each driver.
                 // Otherwise a driver with fewer passengers would inherit names and km from the
@@ -135,7 +130,7 @@ namespace KanuControl_40
                     km_Mitf[i] = 0;
                 }
                 i = 0;
-                foreach (var itemMitf in prodQuery)
+                foreach (var itemMitf in mitfahrer)
                 {
                     sFahrer_Mitf[i] = itemMitf.NameGesamt;
                     // A passenger's distance also includes the driver's on-site km, e.g. 120 + 20
@@ -254,7 +249,7 @@ namespace KanuControl_40
                 oHelperRK.SetPDFFieldValueInPdfDocument("IBAN", Convert.ToString(item.Pers_IBAN));
                 oHelperRK.SetPDFFieldValueInPdfDocument("BIC", Convert.ToString(item.Pers_BIC));
                 // The form date is the event's end date, not the date the form is produced.
-                oHelperRK.SetPDFFieldValueInPdfDocument("Datum", Convert.ToDateTime(query.Ver_Ende).ToString("dd.MM.yyyy"));
+                oHelperRK.SetPDFFieldValueInPdfDocument("Datum", Convert.ToDateTime(veranstaltung.Ver_Ende).ToString("dd.MM.yyyy"));
 
                 PDFFileSchliessen(sFileOut, oHelperRK);
 
