@@ -101,7 +101,6 @@ namespace KanuControl_40
             {
                 ApplicationDeployment AD = ApplicationDeployment.CurrentDeployment;
                 curVersion = Convert.ToString(AD.CurrentVersion);
-                string curInstallData = AD.DataDirectory;
                 GlobalVars.KanuControlXMLFile = AD.DataDirectory + "\\KanuControl.xml";
                 try
                 {
@@ -319,7 +318,7 @@ namespace KanuControl_40
             {
                 // A count below 1 means the table is empty. Both flags are refreshed only when
                 // PasswordFehler is false; otherwise they keep their previous values.
-                if (Convert.ToInt32(GlobalVars.DB.Person.Select(p => p).Count()) < 1)
+                if (GlobalVars.DB.Person.Count() < 1)
                 {
                     GlobalVars.TabPersonIstLeer = true;
                 }
@@ -328,7 +327,7 @@ namespace KanuControl_40
                     GlobalVars.TabPersonIstLeer = false;
                 }
 
-                if (Convert.ToInt32(GlobalVars.DB.Veranstaltung.Select(ver => ver).Count()) < 1)
+                if (GlobalVars.DB.Veranstaltung.Count() < 1)
                 {
                     GlobalVars.TabVeranstaltungIstLeer = true;
                 }
@@ -341,8 +340,6 @@ namespace KanuControl_40
 
         private void DB_Update()
         {
-            var tableDB_Version =
-                    from db in GlobalVars.DB.TblDB_Version select db;  // Laden der DB_Version
             string DB_IstVersion = null;
             // Takes the DB_Version of the last row the query yields, with no ORDER BY. An empty
             // table leaves it null, and then no branch runs.
@@ -764,15 +761,6 @@ namespace KanuControl_40
                 btnTeilnehmer.Enabled = false;
                 btnErfassungsbogen.Enabled = false;
                 btnTeilnehmerliste.Enabled = false;
-            }
-            if (ApplicationDeployment.IsNetworkDeployed)
-            {
-
-                string Versionsziffer = ApplicationDeployment.CurrentDeployment.CurrentVersion.Major.ToString() + "." +
-                    ApplicationDeployment.CurrentDeployment.CurrentVersion.Minor.ToString() + "." +
-                    ApplicationDeployment.CurrentDeployment.CurrentVersion.Build.ToString() + "." +
-                    ApplicationDeployment.CurrentDeployment.CurrentVersion.Revision.ToString();
-
             }
             KonfigurationAuslesen();
 
