@@ -61,7 +61,7 @@ namespace KanuControl_40
 
             // AllowUserToAddRows is off, so RowCount equals the number of events. The empty flag
             // is only set here; the save paths clear it.
-            AnzahlVeranstaltungen = Convert.ToInt32(dgvVeranstaltung.RowCount);
+            AnzahlVeranstaltungen = dgvVeranstaltung.RowCount;
             if (AnzahlVeranstaltungen == 0)
                 GlobalVars.TabVeranstaltungIstLeer = true;
             SpaltenImDataGridVeranstaltungFestlegen();
@@ -786,7 +786,7 @@ namespace KanuControl_40
             // index 0. The club check below would reject that, so both checks are skipped.
             if (mode != "Kopieren")
             {
-                if (Convert.ToInt32(cbxPerson.SelectedIndex) < 0)
+                if (cbxPerson.SelectedIndex < 0)
                 {
                     MessageBox.Show("Veranstaltungsleiter muss ausgewählt werden!");
                     return;
@@ -795,7 +795,7 @@ namespace KanuControl_40
                 // Index 0 is refused as well. When "OV" exists, that index holds the empty entry
                 // made by ermitteleAlleVereine, because the list is sorted and an empty string
                 // sorts first.
-                if (Convert.ToInt32(cbxVerein.SelectedIndex) <= 0)
+                if (cbxVerein.SelectedIndex <= 0)
                 {
                     MessageBox.Show("Veranstaltender Verein muss ausgewählt werden!");
                     return;
@@ -841,7 +841,7 @@ namespace KanuControl_40
                 DateTime begin = Convert.ToDateTime(veranstaltung.Ver_Beginn);
                 DateTime ende = Convert.ToDateTime(veranstaltung.Ver_Ende);
                 TimeSpan dauer = new TimeSpan(ende.Ticks - begin.Ticks);
-                if (Convert.ToInt64(dauer.Ticks) < 0)
+                if (dauer.Ticks < 0)
                 {
                     MessageBox.Show("Das Ende der Veranstaltung muss zeitlich nach dem Anfang liegen");
                     // Nothing is stored: a new context drops what was already changed above.
@@ -955,22 +955,22 @@ namespace KanuControl_40
                     frrowNew.E_Zuschuss_Stadtjugendplan_Plan = frrowOld.E_Zuschuss_Stadtjugendplan_Plan;
                     frrowNew.GesamtEinnahmen_PLan = frrowOld.GesamtEinnahmen_PLan;
 
-                    frrowNew.A_Verpflegung_Ist = Convert.ToDouble("0");
-                    frrowNew.A_Unterkunft_Ist = Convert.ToDouble("0");
-                    frrowNew.A_Fahrkosten_Ist = Convert.ToDouble("0");
-                    frrowNew.A_Material_Ist = Convert.ToDouble("0");
-                    frrowNew.A_Honorarkosten_Ist = Convert.ToDouble("0");
-                    frrowNew.A_Miete_Ist = Convert.ToDouble("0");
-                    frrowNew.A_Sonstige_Kosten_Ist = Convert.ToDouble("0");
-                    frrowNew.GesamtKosten_Ist = Convert.ToDouble("0");
-                    frrowNew.E_TeilnehmerBeiträGe_Ist = Convert.ToDouble("0");
-                    frrowNew.E_Spende_Ist = Convert.ToDouble("0");
-                    frrowNew.E_Pfand_Ist = Convert.ToDouble("0");
-                    frrowNew.E_Sonstige_Einnahmen_Ist = Convert.ToDouble("0");
-                    frrowNew.E_Eigenleistung_Ist = Convert.ToDouble("0");
-                    frrowNew.E_Zuschuss_KJP_Ist = Convert.ToDouble("0");
-                    frrowNew.E_Zuschuss_Stadtjugendplan_Ist = Convert.ToDouble("0");
-                    frrowNew.GesamtEinnahmen_Ist = Convert.ToDouble("0");
+                    frrowNew.A_Verpflegung_Ist = 0;
+                    frrowNew.A_Unterkunft_Ist = 0;
+                    frrowNew.A_Fahrkosten_Ist = 0;
+                    frrowNew.A_Material_Ist = 0;
+                    frrowNew.A_Honorarkosten_Ist = 0;
+                    frrowNew.A_Miete_Ist = 0;
+                    frrowNew.A_Sonstige_Kosten_Ist = 0;
+                    frrowNew.GesamtKosten_Ist = 0;
+                    frrowNew.E_TeilnehmerBeiträGe_Ist = 0;
+                    frrowNew.E_Spende_Ist = 0;
+                    frrowNew.E_Pfand_Ist = 0;
+                    frrowNew.E_Sonstige_Einnahmen_Ist = 0;
+                    frrowNew.E_Eigenleistung_Ist = 0;
+                    frrowNew.E_Zuschuss_KJP_Ist = 0;
+                    frrowNew.E_Zuschuss_Stadtjugendplan_Ist = 0;
+                    frrowNew.GesamtEinnahmen_Ist = 0;
                     GlobalVars.DB.Finanzen.InsertOnSubmit(frrowNew);
                 }
 
@@ -1031,7 +1031,7 @@ namespace KanuControl_40
                 DateTime begin = Convert.ToDateTime(veranstaltung.Ver_Beginn);
                 DateTime ende = Convert.ToDateTime(veranstaltung.Ver_Ende);
                 TimeSpan dauer = new TimeSpan(ende.Ticks - begin.Ticks);
-                if (Convert.ToInt64(dauer.Ticks) < 0)
+                if (dauer.Ticks < 0)
                 {
                     MessageBox.Show("Das Ende der Veranstaltung muss zeitlich nach dem Anfang liegen");
                     // Nothing is stored: a new context drops what was already changed above.
@@ -1312,7 +1312,7 @@ namespace KanuControl_40
         /// </summary>
         private void SpeichereRowIndexVonDataGridViewVeranstaltung()
         {
-            GlobalVars.VeranstaltungsRowIndex = Convert.ToInt32(dgvVeranstaltung.CurrentRow.Index);
+            GlobalVars.VeranstaltungsRowIndex = dgvVeranstaltung.CurrentRow.Index;
         }
 
         private void txtVBeginn_Validating(object sender, System.ComponentModel.CancelEventArgs e)

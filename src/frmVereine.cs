@@ -438,7 +438,7 @@ namespace KanuControl_40
 
         private void SpeichereRowIndexVonDataGridViewVereine()
         {
-            GlobalVars.VereinsRowIndex = Convert.ToInt32(dgvVereine.CurrentRow.Index);
+            GlobalVars.VereinsRowIndex = dgvVereine.CurrentRow.Index;
         }
 
         private void txtBIC_TextChanged(object sender, EventArgs e)
