@@ -24,7 +24,7 @@ namespace KanuControl_40
             vorlage = KC_Resources + @"\AJR_Antrag_Formular.pdf";
             // AusgabeVerzeichnis is used as it stands and must already end with a backslash, as
             // AusgabeVerzeichnisWaehlen leaves it.
-            Ausgabedatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_AJR_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+            Ausgabedatei = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_AJR_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             // FileMode.Create overwrites an application from an earlier run with the same date and
             // title.
             FileStream ausgabeStream = new FileStream(Ausgabedatei, FileMode.Create);
@@ -211,9 +211,9 @@ namespace KanuControl_40
 
 
             // Each sheet gets its own file, numbered 1, 2, 3 in the name.
-            Ausgabedatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(TNZähler) +
+            Ausgabedatei = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_" + Convert.ToString(TNZähler) +
                            "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
-            GlobalVars.targetDatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+            GlobalVars.targetDatei = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             // The first sheet is created even when nobody takes part.
             FileStream streamAJR = new FileStream(Ausgabedatei, FileMode.Create);
             PdfStamper stamperAJR = new PdfStamper(new PdfReader(vorlage), streamAJR);
@@ -244,7 +244,7 @@ namespace KanuControl_40
                     zeileAufBlatt = 0;
                     TNZähler++;
                     tnGrenze = tnGrenze + tnProBlatt;
-                    Ausgabedatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(TNZähler) + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    Ausgabedatei = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_" + Convert.ToString(TNZähler) + "_TN_Liste_AJR_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     streamAJR = new FileStream(Ausgabedatei, FileMode.Create);
                     stamperAJR = new PdfStamper(new PdfReader(vorlage), streamAJR);
                     formFieldsAJR = stamperAJR.AcroFields;

@@ -40,22 +40,22 @@ namespace KanuControl_40
                     formPfadName = KC_Resources + "\\KJNRW_DeckblattFM_JEM_Formular.pdf";
                     // The file name is built from the event date and title. FileMode.Create
                     // overwrites an earlier sheet for the same event and type.
-                    formName = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_GV_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    formName = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_GV_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     kjpform = "JEM";
                     break;
                 case 2:
                     formPfadName = KC_Resources + "\\KJNRW_DeckblattFM_JEM_Formular.pdf";
-                    formName = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_SEM_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    formName = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_SEM_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     kjpform = "BV";
                     break;
                 case 3:
                     formPfadName = KC_Resources + "\\KJNRW_DeckblattFM_JEM_Formular.pdf";
-                    formName = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_FM_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    formName = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_FM_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     kjpform = "FM";
                     break;
                 case 4:
                     formPfadName = KC_Resources + "\\KJNRW_DeckblattFM_JEM_Formular.pdf";
-                    formName = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_JEM_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    formName = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_JEM_Deckblatt_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     kjpform = "JEM";
                     break;
                 case 5:
@@ -186,7 +186,7 @@ namespace KanuControl_40
             Veranstaltung v = GlobalVars.DB.Veranstaltung.Single(a => a.Ver_ID == GlobalVars.VeranstaltungsID);
             int lj = Convert.ToInt32(v.LJP_Pos_ID);
             formPfadName = KC_Resources + "\\AJR_VN_Formular.pdf";
-            formName = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_AJR_Verwendungsnachweis_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+            formName = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_AJR_Verwendungsnachweis_" + GlobalVars.VeranstaltungsTitel + ".pdf";
 
             //   Vorbereitung zum Ausfüllen der Formulare
 

@@ -28,19 +28,19 @@ namespace KanuControl_40 {
                     AntragFormular = KC_Resources + "\\KJNRW_AntragFM_JEM_Formular.pdf";
                     // The yyyy-MM-dd prefix makes files sort by event date, e.g.
                     // "2017-04-02_GV_Antrag_<title>.pdf".
-                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_GV_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_GV_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     break;
                 case 2: //BV
                     AntragFormular = KC_Resources + "\\KJNRW_AntragBV_Formular.pdf";
-                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_BV_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_BV_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     break;
                 case 3: //FM
                     AntragFormular = KC_Resources + "\\KJNRW_AntragFM_JEM_Formular.pdf";
-                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_FM_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_FM_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     break;
                 case 4: //JEM
                     AntragFormular = KC_Resources + "\\KJNRW_AntragFM_JEM_Formular.pdf";
-                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_JEM_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    DateiName_mitAntragsVeranstaltung = AusgabeVerzeichnis + "\\" + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_JEM_Antrag_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     break;
                 case 5:
 
@@ -69,7 +69,7 @@ namespace KanuControl_40 {
                 form.SetField("Maßnahmentyp JEM", "Auswahl1");
             }
 
-            form.SetField("Titel_Massnahme", Convert.ToString(GlobalVars.VeranstaltungsTitel));
+            form.SetField("Titel_Massnahme", GlobalVars.VeranstaltungsTitel);
             form.SetField("von", Convert.ToDateTime(Antrag.Ver_Beginn).ToString("dd.MM.yyyy"));
             form.SetField("bis", Convert.ToDateTime(Antrag.Ver_Ende).ToString("dd.MM.yyyy"));
             // The day count includes both the first and last day: a start on the 10th and an end

@@ -15,7 +15,7 @@ namespace KanuControl_40
                 return;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             string InputFileName = KC_Resources + @"\KJNRW_Erhebungsbogen_Formular.pdf";
-            string OutputFileName = @AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_Erhebungsbogen_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+            string OutputFileName = @AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_Erhebungsbogen_" + GlobalVars.VeranstaltungsTitel + ".pdf";
             iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(InputFileName);
 
             System.IO.FileStream fs = new System.IO.FileStream(OutputFileName, System.IO.FileMode.Create);
@@ -59,8 +59,8 @@ namespace KanuControl_40
                     MessageBox.Show("Falscher Typ");
                     break;
             }
-            fields.SetField("Bezeichnung des Angebots", Convert.ToString(GlobalVars.VeranstaltungsTitel));
-            fields.SetField("Kurzname des Angebots", Convert.ToString(GlobalVars.VeranstaltungsTitel));
+            fields.SetField("Bezeichnung des Angebots", GlobalVars.VeranstaltungsTitel);
+            fields.SetField("Kurzname des Angebots", GlobalVars.VeranstaltungsTitel);
 
             string datum1 = Convert.ToDateTime(v.Ver_Beginn).ToString("dd.MM.yyyy");
             fields.SetField("Begin/ Datum TT/MM/JJJJ", datum1);

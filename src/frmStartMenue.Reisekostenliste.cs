@@ -78,8 +78,8 @@ namespace KanuControl_40
                 PDFFromTemplateHelper oHelperRK = PDFFromTemplateHelper.LoadPdfDocumentFromTemplate(sFile);
                 // The file name is the event date plus the driver's last and first name. Two
                 // drivers with identical names get the same path.
-                sFileOut = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_RK_" + item.Pers_Name + "_" + item.Pers_Vorname + ".pdf";
-                oHelperRK.SetPDFFieldValueInPdfDocument("Veranstaltung", Convert.ToString(GlobalVars.VeranstaltungsTitel));
+                sFileOut = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_RK_" + item.Pers_Name + "_" + item.Pers_Vorname + ".pdf";
+                oHelperRK.SetPDFFieldValueInPdfDocument("Veranstaltung", GlobalVars.VeranstaltungsTitel);
                 oHelperRK.SetPDFFieldValueInPdfDocument("Veranstalter", SGname);
                 oHelperRK.SetPDFFieldValueInPdfDocument("Beginn der Reise/ Datum", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("dd.MM.yyyy"));
                 oHelperRK.SetPDFFieldValueInPdfDocument("Ende der Reise/ Datum", Convert.ToDateTime(veranstaltung.Ver_Ende).ToString("dd.MM.yyyy"));

@@ -168,8 +168,8 @@ namespace KanuControl_40
             // Each page goes to its own file, numbered by DateiNr. For example, the second page
             // becomes "<date>_2_TN_Liste_KJNRW_<Titel>.pdf". The merged target in
             // GlobalVars.targetDatei has the same name without the number.
-            PDFFilePath = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(DateiNr) + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel + ".pdf";
-            GlobalVars.targetDatei = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel +".pdf";
+            PDFFilePath = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_" + Convert.ToString(DateiNr) + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+            GlobalVars.targetDatei = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel +".pdf";
             // pdflist order is page order, and Merge combines the files in this order.
             pdflist.Add(PDFFilePath);
 
@@ -198,7 +198,7 @@ namespace KanuControl_40
                     zeileAufBlatt = 0;
                     DateiNr = DateiNr + 1;
                     tnGrenze = tnGrenze + 20;
-                    PDFFilePath = AusgabeVerzeichnis + Convert.ToDateTime(GlobalVars.VeranstDatum).ToString("yyyy-MM-dd") + "_" + Convert.ToString(DateiNr) + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel + ".pdf";
+                    PDFFilePath = AusgabeVerzeichnis + GlobalVars.VeranstDatum.ToString("yyyy-MM-dd") + "_" + Convert.ToString(DateiNr) + "_TN_Liste_KJNRW_" + GlobalVars.VeranstaltungsTitel + ".pdf";
                     pdfStream = new FileStream(PDFFilePath, FileMode.Create);
                     pdfStamper = new PdfStamper(new PdfReader(TemplatePath), pdfStream);
                     pdfFormFields = pdfStamper.AcroFields;
@@ -332,7 +332,7 @@ namespace KanuControl_40
             pdfFormFields.SetField("Seiten", Convert.ToString(anzSeiten));
 
             Veranstaltung vran = (from v in GlobalVars.DB.Veranstaltung where v.Ver_ID == GlobalVars.VeranstaltungsID select v).Single();
-            pdfFormFields.SetField("Titel der Maßnahme", Convert.ToString(GlobalVars.VeranstaltungsTitel));
+            pdfFormFields.SetField("Titel der Maßnahme", GlobalVars.VeranstaltungsTitel);
 
             {
                 IQueryable<Verein> vereins = from verein in GlobalVars.DB.Verein where verein.Verein_ID == vran.Verein_ID select verein;
@@ -359,7 +359,7 @@ namespace KanuControl_40
             pdfFormFields.SetField("Seiten", Convert.ToString(anzSeiten));
 
             Veranstaltung vran = (from v in GlobalVars.DB.Veranstaltung where v.Ver_ID == GlobalVars.VeranstaltungsID select v).Single();
-            pdfFormFields.SetField("Name der Maßnahme", Convert.ToString(GlobalVars.VeranstaltungsTitel));
+            pdfFormFields.SetField("Name der Maßnahme", GlobalVars.VeranstaltungsTitel);
 
             pdfFormFields.SetField("Dauer", Convert.ToDateTime(vran.Ver_Beginn).ToString("d") + " - " + Convert.ToDateTime(vran.Ver_Ende).ToString("d"));
             pdfFormFields.SetField("Ort", Convert.ToString(vran.Ver_Ort));
