@@ -16,11 +16,11 @@ namespace KanuControl_40 {
             int KJP_Typ_Calculate = 0;
             string AntragFormular = "";
             string DateiName_mitAntragsVeranstaltung = "";
-            Veranstaltung Antrag = (from v in GlobalVars.DB.Veranstaltung
-                                    where v.Ver_ID == GlobalVars.VeranstaltungsID
-                                    select v).Single();
+            Veranstaltung veranstaltung = (from v in GlobalVars.DB.Veranstaltung
+                                           where v.Ver_ID == GlobalVars.VeranstaltungsID
+                                           select v).Single();
             // A null type converts to 0 and falls into the default branch.
-            KJP_Typ_Calculate = Convert.ToInt32(Antrag.LJP_Pos_ID);
+            KJP_Typ_Calculate = Convert.ToInt32(veranstaltung.LJP_Pos_ID);
             switch (KJP_Typ_Calculate) {
                 case 1: //GV
                     // GV, FM and JEM share one template and only BV has its own. The shared form
@@ -70,26 +70,26 @@ namespace KanuControl_40 {
             }
 
             form.SetField("Titel_Massnahme", GlobalVars.VeranstaltungsTitel);
-            form.SetField("von", Convert.ToDateTime(Antrag.Ver_Beginn).ToString("dd.MM.yyyy"));
-            form.SetField("bis", Convert.ToDateTime(Antrag.Ver_Ende).ToString("dd.MM.yyyy"));
+            form.SetField("von", Convert.ToDateTime(veranstaltung.Ver_Beginn).ToString("dd.MM.yyyy"));
+            form.SetField("bis", Convert.ToDateTime(veranstaltung.Ver_Ende).ToString("dd.MM.yyyy"));
             // The day count includes both the first and last day: a start on the 10th and an end
             // on the 12th give 2 + 1 = 3. Only the calendar dates count, not the times of day.
             TimeSpan tsHilf = new TimeSpan(1, 0, 0, 0); //=86400000 86400000 ms = 1 Tag
-            DateTime StartDatum = Convert.ToDateTime(Antrag.Ver_Beginn);
-            DateTime EndDatum = Convert.ToDateTime(Antrag.Ver_Ende);
+            DateTime StartDatum = Convert.ToDateTime(veranstaltung.Ver_Beginn);
+            DateTime EndDatum = Convert.ToDateTime(veranstaltung.Ver_Ende);
             TimeSpan ts = new TimeSpan(EndDatum.Date.Ticks - StartDatum.Date.Ticks);
             ts = ts.Add(tsHilf);
             form.SetField("Gesamtzahl_Tage", ts.TotalDays.ToString("0"));
-            form.SetField("Ort_Land_Massnahme", Convert.ToString(Antrag.Ver_Ort));
-            form.SetField("Zahl_maennlicher_Teilnehmer", Convert.ToString(Antrag.Ver_PlanMaennl));
-            form.SetField("Zahl_weiblicher_Teilnehmer", Convert.ToString(Antrag.Ver_PlanWeibl));
+            form.SetField("Ort_Land_Massnahme", Convert.ToString(veranstaltung.Ver_Ort));
+            form.SetField("Zahl_maennlicher_Teilnehmer", Convert.ToString(veranstaltung.Ver_PlanMaennl));
+            form.SetField("Zahl_weiblicher_Teilnehmer", Convert.ToString(veranstaltung.Ver_PlanWeibl));
             // The participant sum is male plus female. The helper sum comes from the stored
             // Ver_MitarbeiterSumme_Plan and is not added up here.
-            form.SetField("Summe_Teilnehmer", Convert.ToString(Antrag.Ver_PlanMaennl + Antrag.Ver_PlanWeibl));
-            form.SetField("Zahl_maennlicher_Helfer", Convert.ToString(Antrag.Ver_MitarbeiterMaennl_Plan));
-            form.SetField("Zahl_weiblicher_Helfer", Convert.ToString(Antrag.Ver_MitarbeiterWeibl_Plan));
-            form.SetField("Summe_Helfer", Convert.ToString(Antrag.Ver_MitarbeiterSumme_Plan));
-            form.SetField("Summe_Teilnehmer_gesamt", Convert.ToString(Antrag.Ver_PlanMaennl + Antrag.Ver_PlanWeibl + Antrag.Ver_MitarbeiterSumme_Plan));
+            form.SetField("Summe_Teilnehmer", Convert.ToString(veranstaltung.Ver_PlanMaennl + veranstaltung.Ver_PlanWeibl));
+            form.SetField("Zahl_maennlicher_Helfer", Convert.ToString(veranstaltung.Ver_MitarbeiterMaennl_Plan));
+            form.SetField("Zahl_weiblicher_Helfer", Convert.ToString(veranstaltung.Ver_MitarbeiterWeibl_Plan));
+            form.SetField("Summe_Helfer", Convert.ToString(veranstaltung.Ver_MitarbeiterSumme_Plan));
+            form.SetField("Summe_Teilnehmer_gesamt", Convert.ToString(veranstaltung.Ver_PlanMaennl + veranstaltung.Ver_PlanWeibl + veranstaltung.Ver_MitarbeiterSumme_Plan));
             // Any exception here, such as a missing or duplicate Finanzen row, only shows a
             // message. Fields already set stay filled, the rest stay empty, and the PDF is still
             // written.
@@ -125,7 +125,7 @@ namespace KanuControl_40 {
             }
             // With no matching club the organizer and bank fields stay blank. With several, the
             // last one wins.
-            foreach (Verein ausrichter in GlobalVars.DB.Verein.Where(verein => verein.Verein_ID == Antrag.Verein_ID).Select(verein => verein))
+            foreach (Verein ausrichter in GlobalVars.DB.Verein.Where(verein => verein.Verein_ID == veranstaltung.Verein_ID))
             {
                 form.SetField("Ausrichter", Convert.ToString(ausrichter.Verein_Name));
                 form.SetField("Strasse Ausrichter", Convert.ToString(ausrichter.Verein_Strasse));
@@ -139,7 +139,7 @@ namespace KanuControl_40 {
             }
 
             // Same for the leader. Place and date for signing are the leader's town and today.
-            foreach (Person person in GlobalVars.DB.Person.Where(person => person.Pers_ID == Antrag.Leiter_ID).Select(person => person))
+            foreach (Person person in GlobalVars.DB.Person.Where(person => person.Pers_ID == veranstaltung.Leiter_ID))
             {
                 form.SetField("Name der Leitung", Convert.ToString(person.NameGesamt));
                 form.SetField("Strasse der Leitung", Convert.ToString(person.Pers_Strasse));
