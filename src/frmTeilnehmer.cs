@@ -504,18 +504,18 @@ namespace KanuControl_40
         {
             var query = from v in GlobalVars.DB.Verein
                         select v.Verein_Kurz.ToString();
-            string txtVereinKurz = string.Empty;
+            string vereinKurz = string.Empty;
 
             cbxVereinMitglieder.Items.Clear();
 
             foreach (var element in query)
             {
-                txtVereinKurz = element.Trim();
-                cbxVereinMitglieder.Items.Add(txtVereinKurz);
+                vereinKurz = element.Trim();
+                cbxVereinMitglieder.Items.Add(vereinKurz);
             }
 
-            txtVereinKurz = cbxVereinMitglieder.SelectedIndex.ToString();
-            return txtVereinKurz;
+            vereinKurz = cbxVereinMitglieder.SelectedIndex.ToString();
+            return vereinKurz;
 
         }
 
