@@ -195,12 +195,12 @@ namespace KanuControl_40
 
 
 
-            int tnGrenze = 15;
-            int tnProBlatt = tnGrenze;  // bis zu 15 Teilnehmer/innen leserlich auf dem Leer"-"Formular
+            int tnProBlatt = 15;  // bis zu 15 Teilnehmer/innen leserlich auf dem Leer"-"Formular
+            int tnGrenze = tnProBlatt;
 
             // Number of sheets: 31 participants / 15 rounds up to 3. Count() runs the query once
             // here and it runs again in the loop below.
-            int anzSeiten = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(ausgabeDTN_AJR.Count()) / Convert.ToDouble(tnGrenze)));
+            int anzSeiten = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(ausgabeDTN_AJR.Count()) / Convert.ToDouble(tnProBlatt)));
 
 
             int tZähler = 1;
